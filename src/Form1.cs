@@ -114,7 +114,6 @@ namespace WindowsHealthMonitor
 		/// </summary>
 		public static Mutex gv_hashMutex = new Mutex();
 		public static Mutex gv_fileMutex = new Mutex();
-		private static byte[] bytes = System.Text.Encoding.ASCII.GetBytes("CHANGEME");
 
 		private void ipValLabel_MouseHover(object sender, System.EventArgs e)
 		{
@@ -307,8 +306,10 @@ namespace WindowsHealthMonitor
 
 			public WNetMonitorMain MainForm;
 
-			public void setFormReference(ref WNetMonitorMain f)
+			public void setFormReference(WNetMonitorMain f, ValueType conDet)
 			{
+				MainForm = f;
+				this.conDet = conDet;
 			}
 
 
@@ -441,9 +442,9 @@ namespace WindowsHealthMonitor
 				else
 				{
 					// The header image changes only while the user has a level-1 tree node
-					// selected whose text and parent text match this node and domain. Nodes.Count
-					// is tested first so the later checks run only on a non-empty tree.
-					if ((MainForm.mainTreeView.Nodes.Count > 0) && (MainForm.mainTreeView.SelectedNode.Level == 1) && (MainForm.mainTreeView.SelectedNode.Parent.Text.Equals(domainName)) && (MainForm.mainTreeView.SelectedNode.Text.Equals(nodeName)))
+					// selected whose text and parent text match this node and domain. SelectedNode
+					// is tested first so the later checks run only while a node is selected.
+					if ((MainForm.mainTreeView.SelectedNode != null) && (MainForm.mainTreeView.SelectedNode.Level == 1) && (MainForm.mainTreeView.SelectedNode.Parent.Text.Equals(domainName)) && (MainForm.mainTreeView.SelectedNode.Text.Equals(nodeName)))
 					{
 						MainForm.ServerTopHeaderLabel.Image = WNetMonitorMain.ServerOFFImage;
 					}

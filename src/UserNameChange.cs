@@ -358,17 +358,9 @@ namespace WindowsHealthMonitor
             e.Graphics.FillRectangle(brush, 0, 0, 0x138, 0xae);
             // This clips the borderless form to the rounded outline from Drawcurve.
             this.Region = Drawcurve(this, e, 0x138, 0xae);
-            if (this.Region != null)
-            {
-                this.Region.Dispose();
-            }
             if (brush != null)
             {
                 brush.Dispose();
-            }
-            if (e.Graphics != null)
-            {
-                e.Graphics.Dispose();
             }
         }
 
@@ -398,17 +390,9 @@ namespace WindowsHealthMonitor
             graphicsPath.AddLine(new Point(8, 0), new Point(Width - 8, 0));
             graphicsPath.CloseFigure();
             Region region = new Region(graphicsPath);
-            if (g != null)
-            {
-                g.Dispose();
-            }
             if (graphicsPath != null)
             {
                 graphicsPath.Dispose();
-            }
-            if (e.Graphics != null)
-            {
-                e.Graphics.Dispose();
             }
             return region;
         }
@@ -423,10 +407,6 @@ namespace WindowsHealthMonitor
             if (brush != null)
             {
                 brush.Dispose();
-            }
-            if (e.Graphics != null)
-            {
-                e.Graphics.Dispose();
             }
         }
 

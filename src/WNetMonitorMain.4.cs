@@ -741,12 +741,8 @@ namespace WindowsHealthMonitor
                DiskHeaderPanel.Region = regionMemHeaderPanel;
                CPUHeaderPanel.Region = regionMemHeaderPanel;
                TrafficHeaderPanel.Region = regionMemHeaderPanel;
-               if (regionMemHeaderPanel != null)
-                   regionMemHeaderPanel.Dispose();
                if (linearBrush != null)
                    linearBrush.Dispose();
-               if (memoryHeaderPanelGraph != null)
-                   memoryHeaderPanelGraph.Dispose();
            }
     }
 }

@@ -5,8 +5,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Web;
 
-using CustomControls;
-using WindowsHealthMonitor.Properties;
 using ChartDirector;
 
 namespace WindowsHealthMonitor
@@ -16,8 +14,6 @@ namespace WindowsHealthMonitor
 		#region FormPanelPaint
 		void SqlTreeViewPanel_Paint(object sender, PaintEventArgs e)
 		{
-			// Disposing e.Graphics here means nothing may draw with it after this handler returns.
-			using(e.Graphics)
 			using(LinearGradientBrush bicolorBrush = new LinearGradientBrush(new Point(100, 0), new Point(100, 32),
 										Color.FromArgb(186, 218, 239),
 										Color.FromArgb(157, 192, 210)))
@@ -30,7 +26,6 @@ namespace WindowsHealthMonitor
 		
 		void FormHeaderPanel_Paint(object sender, PaintEventArgs e)
 		{
-			using(e.Graphics)
 			using(LinearGradientBrush bicolorBrush = new LinearGradientBrush(new Point(300, 0), new Point(300, 32),
 										Color.FromArgb(35,113,167),
 										Color.FromArgb(19,62,89)))
@@ -41,7 +36,6 @@ namespace WindowsHealthMonitor
 		
 		void WNetMonitorMain_Paint(object sender, PaintEventArgs e)
 		{
-			using(e.Graphics)
 			using(LinearGradientBrush bicolorBrush = new LinearGradientBrush(new Point(0, 0), new Point(0, 585),
 							                          Color.FromArgb(24,80,116),
 							                          Color.FromArgb(19,62,89)))
@@ -52,18 +46,12 @@ namespace WindowsHealthMonitor
 				
 				// The paint handler sets the form's Region, and Drawcurve takes the same 750x585
 				// size. The painted size and the region size must match.
-				using(Region frmRegion = Drawcurve(this, e, 750, 585))
-				{
-					// Disposing the region right after assigning it relies on Form.Region keeping
-					// its own copy.
-					this.Region = frmRegion;
-				}
+				this.Region = Drawcurve(this, e, 750, 585);
 			}
 		}
 
 		void SettingsPanel_Paint(object sender, PaintEventArgs e)
 		{
-			using(e.Graphics)
 			using(LinearGradientBrush bicolorBrush = new LinearGradientBrush(new Point(350, 0), new Point(350, 32),
 										Color.FromArgb(207,233,244),
 										Color.FromArgb(157,192,210)))

@@ -56,8 +56,6 @@ namespace WindowsHealthMonitor
       Top3DiskBarHeader.BackColor = Color.FromArgb(225, 243, 253);
       Top3DiskStatusHeader.BackColor = Color.FromArgb(225, 243, 253);
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
       if (gradientBrush != null)
         ((IDisposable)gradientBrush).Dispose();
     }
@@ -115,10 +113,6 @@ namespace WindowsHealthMonitor
       {
         ((IDisposable)gradientBrush).Dispose();
       }
-      if (e.Graphics != null)
-      {
-        e.Graphics.Dispose();
-      }
     }
 
     private void sysDetHeaderPanel_Paint(object sender, PaintEventArgs e)
@@ -134,8 +128,6 @@ namespace WindowsHealthMonitor
 
       if (gradientBrush != null)
         ((IDisposable)gradientBrush).Dispose();
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
     }
 
     private void TopListingPanel_Paint(object sender, PaintEventArgs e)
@@ -153,10 +145,6 @@ namespace WindowsHealthMonitor
       {
         ((IDisposable)gradientBrush).Dispose();
       }
-      if (e.Graphics != null)
-      {
-        e.Graphics.Dispose();
-      }
     }
 
     private void MainTreePanel_Paint(object sender, PaintEventArgs e)
@@ -170,10 +158,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 200, 310);
       MainTreePanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
     /// <summary>
     /// xchangeTreeStatus 1 means collapsed. Each click flips it and swaps the button image to
@@ -224,8 +208,6 @@ namespace WindowsHealthMonitor
       graphicsPath.AddLine(new Point(centerOffset, 0), new Point(topAngle, 0));
       graphicsPath.CloseFigure();
       Region region = new Region(graphicsPath);
-      if (graphics != null)
-        ((IDisposable)graphics).Dispose();
       if (graphicsPath != null)
         ((IDisposable)graphicsPath).Dispose();
       return region;
@@ -239,10 +221,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 200, 156);
       subTreePanel.Region = region;
       
-      if (region != null)
-        ((IDisposable)region).Dispose();
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
     }
 
     private void DashBoardHeaderPanel_Paint(object sender, PaintEventArgs e)
@@ -256,8 +234,6 @@ namespace WindowsHealthMonitor
 
       if (gradientBrush != null)
         ((IDisposable)gradientBrush).Dispose();
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
     }
     private void xChangeListView_Click(object sender, EventArgs e)
     {
@@ -272,10 +248,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 525, 469);
       SystemViewMainPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
 
     /// <summary>
@@ -317,12 +289,8 @@ namespace WindowsHealthMonitor
       graphicsPath.AddLine(new Point(8, 0), new Point(Width - 8, 0));
       graphicsPath.CloseFigure();
       Region region = new Region(graphicsPath);
-      if (graphics != null)
-        graphics.Dispose();
       if (graphicsPath != null)
         ((IDisposable)graphicsPath).Dispose();
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
       return region;
     }
 
@@ -334,10 +302,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 525, 469);
       DashBoardMainPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();      
     }
 
     private void WindowsTreePanel_Paint(object sender, PaintEventArgs e)
@@ -347,8 +311,6 @@ namespace WindowsHealthMonitor
       ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
       LinearGradientBrush gradientBrush = new LinearGradientBrush(new System.Drawing.Point(100, 0), new System.Drawing.Point(100, 32), System.Drawing.Color.FromArgb(207, 233, 244), System.Drawing.Color.FromArgb(157, 192, 210));
       e.Graphics.FillRectangle(gradientBrush, 0, 0, 188, 32);
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
       if (gradientBrush != null) 
         ((IDisposable)gradientBrush).Dispose();
     }
@@ -363,10 +325,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 513, 118);
       Top3MemPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
 
     private void Top3CPUPanel_Paint(object sender, PaintEventArgs e)
@@ -377,10 +335,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 513, 118);
       Top3CPUPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
 
     private void Top3DiskPanel_Paint(object sender, PaintEventArgs e)
@@ -392,10 +346,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 513, 118);
       Top3DiskPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
 
     private void MemoryPanel_Paint(object sender, PaintEventArgs e)
@@ -407,10 +357,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 255, 153);
       MemoryPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
 
     private void DiskPanel_Paint(object sender, PaintEventArgs e)
@@ -422,10 +368,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 255, 153);
       DiskPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
 
     private void CPUPanel_Paint(object sender, PaintEventArgs e)
@@ -436,10 +378,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 255, 153);
       CPUPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
 
     private void TrafficPanel_Paint(object sender, PaintEventArgs e)
@@ -451,10 +389,6 @@ namespace WindowsHealthMonitor
       Region region = Drawcurve(this, e, 255, 153);
       TrafficPanel.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
 
     private void Top3MemTable_Paint(object sender, PaintEventArgs e)
@@ -467,10 +401,6 @@ namespace WindowsHealthMonitor
       Top3CPUTable.Region =region;
       Top3DiskTable.Region = region;
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region != null)
-        ((IDisposable)region).Dispose();
     }
     
     private void ForumButton_Click(object sender, EventArgs e)
@@ -505,8 +435,6 @@ namespace WindowsHealthMonitor
       Rectangle displayRectangle = sysDetailsBackPanel.DisplayRectangle;
       ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
 
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
     }
 
     private void TrafficDetMainPanel_Paint(object sender, PaintEventArgs e)
@@ -521,10 +449,6 @@ namespace WindowsHealthMonitor
 
       Region region = Drawcurve(this, e, 233, 110);
       TrafficDetMainPanel.Region = region;
-      if (e.Graphics != null)
-        e.Graphics.Dispose();
-      if (region!=null)
-        ((IDisposable)region).Dispose();
     }
 
     /// <summary>

@@ -694,15 +694,13 @@ namespace WindowsHealthMonitor {
         System.Windows.Forms.ButtonBorderStyle.Solid );
       
       // The region returned by Drawcurve becomes the panel's shape; it is built from this paint
-      // event and disposed after assignment.
+      // event and stays with the panel.
       System.Drawing.Region regn3 = Drawcurve(
         this,
         e,
         525,
         469 );
       EmptyRightPanel.Region = regn3;
-      e.Graphics.Dispose();
-      regn3.Dispose();
     }
     
     private void sqlTreeView_DrawNode(
@@ -729,7 +727,6 @@ namespace WindowsHealthMonitor {
         g.DrawImage( SystemImage, new System.Drawing.Point( 5, e.Bounds.Y + 5 ) );
         g.DrawString( e.Node.Text, sqlTreeView.Font, System.Drawing.Brushes.Black, rect );
       }//End if( e.Node.IsSelected )
-      g.Dispose() ;
     }//End sqlTreeView_DrawNode()
 
     private void linkLabel1_MouseDown(

@@ -279,9 +279,7 @@ namespace WindowsHealthMonitor
 			
 			Region R = new Region(p);
 			
-			((IDisposable)G).Dispose();
 			((IDisposable)p).Dispose();
-			((IDisposable)e.Graphics).Dispose();
 			
 			return R;
 		}
@@ -300,7 +298,6 @@ namespace WindowsHealthMonitor
 			e.Graphics.FillRectangle(BBrush, 0, 0, 420, 30);
 			
 			((IDisposable)BBrush).Dispose();
-			((IDisposable)e.Graphics).Dispose();
 		}
 		
 		private void myMessageBox_Paint(object sender, PaintEventArgs e)
@@ -318,9 +315,7 @@ namespace WindowsHealthMonitor
 			Region R = Drawcurve(this, e, 420, 130);
 			this.Region = R;
 			
-			((IDisposable)R).Dispose();
 			((IDisposable)BBrush).Dispose();
-			((IDisposable)e.Graphics).Dispose();
 		}
 		private void messageBoxCloseButton_Click(object sender, System.EventArgs e)
 		{
