@@ -582,7 +582,7 @@ namespace WindowsHealthMonitor
             // 
             this.dashCriticalLabel.BackColor = System.Drawing.Color.Transparent;
             this.dashCriticalLabel.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dashCriticalLabel.Location = new System.Drawing.Point(440, 412);
+            this.dashCriticalLabel.Location = new System.Drawing.Point(420, 412);
             this.dashCriticalLabel.Margin = new System.Windows.Forms.Padding(0);
             this.dashCriticalLabel.Name = "dashCriticalLabel";
             this.dashCriticalLabel.Size = new System.Drawing.Size(75, 20);
@@ -596,7 +596,7 @@ namespace WindowsHealthMonitor
             // 
             this.dashWarningLabel.BackColor = System.Drawing.Color.Transparent;
             this.dashWarningLabel.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dashWarningLabel.Location = new System.Drawing.Point(360, 412);
+            this.dashWarningLabel.Location = new System.Drawing.Point(340, 412);
             this.dashWarningLabel.Margin = new System.Windows.Forms.Padding(0);
             this.dashWarningLabel.Name = "dashWarningLabel";
             this.dashWarningLabel.Size = new System.Drawing.Size(75, 20);
@@ -610,7 +610,7 @@ namespace WindowsHealthMonitor
             // 
             this.dashClearLabel.BackColor = System.Drawing.Color.Transparent;
             this.dashClearLabel.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dashClearLabel.Location = new System.Drawing.Point(280, 412);
+            this.dashClearLabel.Location = new System.Drawing.Point(260, 412);
             this.dashClearLabel.Margin = new System.Windows.Forms.Padding(0);
             this.dashClearLabel.Name = "dashClearLabel";
             this.dashClearLabel.Size = new System.Drawing.Size(75, 20);

@@ -249,6 +249,7 @@ namespace WindowsHealthMonitor
                 list.RemoveAt(index);
                 tree.Nodes.RemoveAt(index);
             }
+            tree.Invalidate();
         }
 
         /// <summary>
