@@ -28,6 +28,8 @@ namespace WindowsHealthMonitor.Tests
         public WNetMonitorMain Form;
         private readonly Queue<KeyValuePair<Type, Action<Form>>> answers = new Queue<KeyValuePair<Type, Action<Form>>>();
         private readonly System.Windows.Forms.Timer answerTimer = new System.Windows.Forms.Timer();
+        private DateTime strayDialogSince = DateTime.MaxValue;
+        private Exception failure;
 
         public Monitor()
         {
@@ -36,6 +38,7 @@ namespace WindowsHealthMonitor.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Folder, "config"));
             answerTimer.Interval = 50;
             answerTimer.Tick += AnswerNext;
+            answerTimer.Start();
         }
 
         public string SavedList { get { return Path.Combine(Folder, "config", "WindowsHealthMonitor", "ServerList.txt"); } }
@@ -180,7 +183,6 @@ namespace WindowsHealthMonitor.Tests
         public void Answer<T>(Action<T> act) where T : Form
         {
             answers.Enqueue(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
-            answerTimer.Start();
         }
 
         /// <summary>
@@ -195,19 +197,51 @@ namespace WindowsHealthMonitor.Tests
             });
         }
 
+        /// <summary>
+        /// Answers the open dialog when it is the next one expected. An answer that fails, or a
+        /// dialog left unanswered for five seconds, closes the dialog and fails the test.
+        /// </summary>
         private void AnswerNext(object sender, EventArgs e)
         {
-            if (answers.Count == 0)
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f != Form);
+            if (dialog == null)
+            {
+                strayDialogSince = DateTime.MaxValue;
                 return;
-            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.GetType() == answers.Peek().Key);
-            if (dialog != null)
-                answers.Dequeue().Value(dialog);
+            }
+            if (answers.Count > 0 && dialog.GetType() == answers.Peek().Key)
+            {
+                // Run after the tick: Mono's timer does not tick again while its handler runs,
+                // and the answer may open the next dialog.
+                Action<Form> act = answers.Dequeue().Value;
+                dialog.BeginInvoke((MethodInvoker)delegate
+                {
+                    try
+                    {
+                        act(dialog);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        dialog.Close();
+                    }
+                });
+            }
+            else if (strayDialogSince == DateTime.MaxValue)
+            {
+                strayDialogSince = DateTime.Now;
+            }
+            else if (DateTime.Now - strayDialogSince > TimeSpan.FromSeconds(5))
+            {
+                failure = failure ?? new InvalidOperationException("unanswered " + dialog.GetType().Name);
+                dialog.Close();
+            }
         }
 
         /// <summary>
-        /// Adds a server through the Add button's dialog and waits for its query.
+        /// Answers the next add dialog with these fields and Apply.
         /// </summary>
-        public void AddServer(string domain, string server, string password = Password, bool domainCredentials = false)
+        public void AnswerAdd(string domain, string server, string password = Password, bool domainCredentials = false)
         {
             Answer<AddNode>(add =>
             {
@@ -218,6 +252,14 @@ namespace WindowsHealthMonitor.Tests
                 add.checkBox1.Checked = domainCredentials;
                 add.button1.PerformClick();
             });
+        }
+
+        /// <summary>
+        /// Adds a server through the Add button's dialog and waits for its query.
+        /// </summary>
+        public void AddServer(string domain, string server, string password = Password, bool domainCredentials = false)
+        {
+            AnswerAdd(domain, server, password, domainCredentials);
             Click("AddButton_Click");
             WaitForQuery();
         }
@@ -245,6 +287,8 @@ namespace WindowsHealthMonitor.Tests
                 SetStatic(threshold + "CriVal", 90);
             }
             Directory.Delete(Folder, true);
+            if (failure != null)
+                throw failure;
         }
     }
 }
