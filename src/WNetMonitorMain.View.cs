@@ -20,8 +20,11 @@ namespace WindowsHealthMonitor
             Graphics g = e.Graphics;
             int indent = e.Node.Level * 16;
             if (e.Node.IsSelected)
-                g.FillRectangle(new SolidBrush(Color.FromArgb(250, 235, 168)), e.Bounds);
-            g.DrawImage(imageList1.Images[e.Node.Level == 0 ? 0 : 1], new Point(5 + indent, e.Bounds.Y + 2));
+            {
+                using (SolidBrush highlight = new SolidBrush(Color.FromArgb(250, 235, 168)))
+                    g.FillRectangle(highlight, e.Bounds);
+            }
+            imageList1.Draw(g, 5 + indent, e.Bounds.Y + 2, e.Node.Level == 0 ? 0 : 1);
             Rectangle rect = new Rectangle(e.Bounds.X + 25 + indent, e.Bounds.Y + 2, 140 - indent, e.Bounds.Height);
             g.DrawString(e.Node.Text, mainTreeView.Font, Brushes.Black, rect);
 
