@@ -34,15 +34,10 @@ namespace WindowsHealthMonitor
                         continue;
                     SysParameters para = (SysParameters)SysDet.sysPara;
                     ProcessorDetails cpu = (ProcessorDetails)para.detCPU;
-                    DiskDetails disk = (DiskDetails)para.detDisk;
-                    double load = 0, total = 0, free = 0;
+                    double load = 0, total, free;
                     for (int i = 0; i < cpu.noOfCPU; i++)
                         load += cpu.loadCPU[i];
-                    for (int i = 0; i < disk.noOfLogDisk; i++)
-                    {
-                        total += Convert.ToDouble(disk.totDiskSpace[i]);
-                        free += Convert.ToDouble(disk.freeSpace[i]);
-                    }
+                    SumDisks((DiskDetails)para.detDisk, out total, out free);
                     names.Add(para.ipAddress + "/" + para.sysName);
                     cpuUse.Add(load / cpu.noOfCPU);
                     memUse.Add((para.totMem - para.freemem) / para.totMem * 100);
@@ -84,8 +79,7 @@ namespace WindowsHealthMonitor
         {
             if (string.IsNullOrEmpty(entry))
                 return string.Empty;
-            int slash = entry.IndexOf('/');
-            return (part == 0) ? entry.Substring(0, slash) : entry.Substring(slash + 1);
+            return SplitAtSlash(entry)[part];
         }
 
         /// <summary>

@@ -166,7 +166,7 @@ namespace WindowsHealthMonitor
             {
                 foreach (DictionaryEntry domain in gv_domainuserhash)
                 {
-                    string[] domainUser = SplitUser((string)domain.Value);
+                    string[] domainUser = SplitAtSlash((string)domain.Value);
                     writer.WriteLine("DOMAIN\t" + domain.Key + "\t" + domainUser[0] + "\t" + Encrypt(domainUser[1]));
                 }
                 foreach (DictionaryEntry domain in gv_domainhash)

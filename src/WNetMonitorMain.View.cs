@@ -71,10 +71,10 @@ namespace WindowsHealthMonitor
         /// </summary>
         private object GetStoredDetails(string serverName)
         {
-            int slash = serverName.IndexOf('/');
+            string[] domainServer = SplitAtSlash(serverName);
             gv_hashMutex.WaitOne();
-            Hashtable servers = (Hashtable)gv_domainhash[serverName.Substring(0, slash)];
-            object SysDet = (servers == null) ? null : servers[serverName.Substring(slash + 1)];
+            Hashtable servers = (Hashtable)gv_domainhash[domainServer[0]];
+            object SysDet = (servers == null) ? null : servers[domainServer[1]];
             gv_hashMutex.ReleaseMutex();
             return SysDet;
         }
@@ -94,7 +94,7 @@ namespace WindowsHealthMonitor
             SysParameters para = (SysParameters)SysDet.sysPara;
             MON.gv_shownSystem = serverName;
 
-            MON.ServerTopHeaderLabel.Text = "       " + serverName.Substring(serverName.IndexOf('/') + 1);
+            MON.ServerTopHeaderLabel.Text = "       " + SplitAtSlash(serverName)[1];
             MON.ServerTopHeaderLabel.Image = (para.refreshstatus == 1) ? ServerOFFImage : MON.ServerONImage;
             MON.SysNameVal.Text = para.sysName;
             MON.ipValLabel.Text = para.ipAddress;
@@ -118,13 +118,8 @@ namespace WindowsHealthMonitor
             }
             MON.CPUListPanel.Visible = MON.DisklistPanel.Visible = MON.MemoryUsageLabel.Visible = true;
 
-            DiskDetails disk = (DiskDetails)para.detDisk;
-            double totalSpace = 0, freeSpace = 0;
-            for (int i = 0; i < disk.noOfLogDisk; i++)
-            {
-                totalSpace += Convert.ToDouble(disk.totDiskSpace[i]);
-                freeSpace += Convert.ToDouble(disk.freeSpace[i]);
-            }
+            double totalSpace, freeSpace;
+            SumDisks((DiskDetails)para.detDisk, out totalSpace, out freeSpace);
             MON.TotalMemVal.Text = Convert.ToString(para.totMem);
             MON.FreeMemVal.Text = Convert.ToString(para.freemem);
             MON.TotalSpaceVal.Text = Convert.ToString(Math.Round(totalSpace, 2));
@@ -190,9 +185,9 @@ namespace WindowsHealthMonitor
             if (found == null)
                 return;
 
-            int slash = found.IndexOf('/');
+            string[] domainServer = SplitAtSlash(found);
             MON.dashBoardStatus = 1;
-            MON.mainTreeView.SelectedNode = MON.mainTreeView.Nodes[found.Substring(0, slash)].Nodes[found.Substring(slash + 1)];
+            MON.mainTreeView.SelectedNode = MON.mainTreeView.Nodes[domainServer[0]].Nodes[domainServer[1]];
             showSpecificSystem(MON, found);
         }
     }

@@ -24,7 +24,7 @@ namespace WindowsHealthMonitor
                 gv_hashMutex.WaitOne();
                 if (details.newNodeFlag == 0 && details.checkBoxStatus == 1 && MainForm.gv_domainuserhash.ContainsKey(details.domainName))
                 {
-                    string[] domainUser = SplitUser((string)MainForm.gv_domainuserhash[details.domainName]);
+                    string[] domainUser = SplitAtSlash((string)MainForm.gv_domainuserhash[details.domainName]);
                     userName = domainUser[0];
                     passWord = domainUser[1];
                 }
@@ -253,12 +253,25 @@ namespace WindowsHealthMonitor
         }
 
         /// <summary>
-        /// Splits a stored "user/password" at its first '/'.
+        /// Splits "user/password", "domain/server" or a dashboard entry "ip/name" at its first '/'.
         /// </summary>
-        private static string[] SplitUser(string userPassword)
+        private static string[] SplitAtSlash(string pair)
         {
-            int slash = userPassword.IndexOf('/');
-            return new string[] { userPassword.Substring(0, slash), userPassword.Substring(slash + 1) };
+            int slash = pair.IndexOf('/');
+            return new string[] { pair.Substring(0, slash), pair.Substring(slash + 1) };
+        }
+
+        /// <summary>
+        /// The total and free GB over a server's disks.
+        /// </summary>
+        private static void SumDisks(DiskDetails disk, out double total, out double free)
+        {
+            total = free = 0;
+            for (int i = 0; i < disk.noOfLogDisk; i++)
+            {
+                total += Convert.ToDouble(disk.totDiskSpace[i]);
+                free += Convert.ToDouble(disk.freeSpace[i]);
+            }
         }
     }
 }
