@@ -99,47 +99,50 @@ namespace WindowsHealthMonitor {
         // The hashtables and the tree and list views below change together under gv_hashMutex, so
         // other users of the mutex never see a domain half removed.
         gv_hashMutex.WaitOne();//To get the control for the hashtable until the next gv_hashMutex.ReleaseMutex()
+        try {
       
-        // Both index and name come from the selected node, so a domain must be selected when this
-        // menu runs.
-        int domainIndex = mainTreeView.SelectedNode.Index;
-        string domain   = mainTreeView.SelectedNode.Text; 
+          // Both index and name come from the selected node, so a domain must be selected when this
+          // menu runs.
+          int domainIndex = mainTreeView.SelectedNode.Index;
+          string domain   = mainTreeView.SelectedNode.Text; 
       
-        // The keys of this per-domain table are the server names, and those names are also the
-        // node keys under the domain node.
-        System.Collections.Hashtable domHash = (System.Collections.Hashtable) gv_domainhash[ domain ];
+          // The keys of this per-domain table are the server names, and those names are also the
+          // node keys under the domain node.
+          System.Collections.Hashtable domHash = (System.Collections.Hashtable) gv_domainhash[ domain ];
       
-        foreach( string server in domHash.Keys ) {
-          mainTreeView.Nodes[ domainIndex ].Nodes.RemoveByKey( server );
-          // The role lists store entries as "domain/server", so a server named "db01" in domain
-          // "CORP" is looked up as "CORP/db01".
-          string serverName = domain + "/" + server;
+          foreach( string server in domHash.Keys ) {
+            mainTreeView.Nodes[ domainIndex ].Nodes.RemoveByKey( server );
+            // The role lists store entries as "domain/server", so a server named "db01" in domain
+            // "CORP" is looked up as "CORP/db01".
+            string serverName = domain + "/" + server;
           
-          // The index is read before Remove, so RemoveAt deletes the tree node at the same
-          // position the entry had. This keeps the list and the tree parallel.
-          int index = gv_sqlArrayList.IndexOf( serverName );
-          if( index != -1 ) {
-            gv_sqlArrayList.Remove( serverName );
-            sqlTreeView.Nodes.RemoveAt( index );
-          }//End if index != -1
+            // The index is read before Remove, so RemoveAt deletes the tree node at the same
+            // position the entry had. This keeps the list and the tree parallel.
+            int index = gv_sqlArrayList.IndexOf( serverName );
+            if( index != -1 ) {
+              gv_sqlArrayList.Remove( serverName );
+              sqlTreeView.Nodes.RemoveAt( index );
+            }//End if index != -1
         
-          int index1 = gv_xChangeArrayList.IndexOf( serverName );
-          if( index1 != -1 ) {
-            gv_xChangeArrayList.Remove( serverName );
-            xchangeTreeView.Nodes.RemoveAt( index1 );
-          }//End if index1 != -1
-        }//End foreach( string server in domHash.Keys ) 
+            int index1 = gv_xChangeArrayList.IndexOf( serverName );
+            if( index1 != -1 ) {
+              gv_xChangeArrayList.Remove( serverName );
+              xchangeTreeView.Nodes.RemoveAt( index1 );
+            }//End if index1 != -1
+          }//End foreach( string server in domHash.Keys ) 
   
-        // The domain node, its user entry and its server table are dropped only after the loop,
-        // because the loop enumerates domHash.Keys.
-        mainTreeView.SelectedNode.Remove();
-        gv_domainuserhash.Remove( domain );
-        domHash.Clear();
-        gv_domainhash.Remove( domain );
-      
-        // The hash mutex is released before the file mutex is taken, so the two locks are never
-        // held at the same time here.
-        gv_hashMutex.ReleaseMutex();//To give the control for the hashtable after completing the usage.
+          // The domain node, its user entry and its server table are dropped only after the loop,
+          // because the loop enumerates domHash.Keys.
+          mainTreeView.SelectedNode.Remove();
+          gv_domainuserhash.Remove( domain );
+          domHash.Clear();
+          gv_domainhash.Remove( domain );
+        }
+        finally {
+          // The hash mutex is released before the file mutex is taken, so the two locks are never
+          // held at the same time here.
+          gv_hashMutex.ReleaseMutex();//To give the control for the hashtable after completing the usage.
+        }
         
         // The saved server list is rewritten under gv_fileMutex so this save does not overlap
         // another writer of the file.

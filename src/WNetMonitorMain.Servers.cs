@@ -106,11 +106,17 @@ namespace WindowsHealthMonitor
             string domain = mainTreeView.SelectedNode.Parent.Text;
             string server = mainTreeView.SelectedNode.Text;
             gv_hashMutex.WaitOne();
-            ((Hashtable)gv_domainhash[domain]).Remove(server);
-            UpdateRoleList(gv_sqlArrayList, sqlTreeView, domain + "/" + server, server, 0);
-            UpdateRoleList(gv_xChangeArrayList, xchangeTreeView, domain + "/" + server, server, 0);
-            mainTreeView.SelectedNode.Remove();
-            gv_hashMutex.ReleaseMutex();
+            try
+            {
+                ((Hashtable)gv_domainhash[domain]).Remove(server);
+                UpdateRoleList(gv_sqlArrayList, sqlTreeView, domain + "/" + server, server, 0);
+                UpdateRoleList(gv_xChangeArrayList, xchangeTreeView, domain + "/" + server, server, 0);
+                mainTreeView.SelectedNode.Remove();
+            }
+            finally
+            {
+                gv_hashMutex.ReleaseMutex();
+            }
 
             gv_fileMutex.WaitOne();
             writeToFile();
