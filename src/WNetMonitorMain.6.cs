@@ -198,7 +198,7 @@ namespace WindowsHealthMonitor
       GraphicsPath graphicsPath = new GraphicsPath();
       graphicsPath.AddArc(new Rectangle(0, 0, topAngle, topAngle), -90, -90);
       graphicsPath.AddLine(new Point(0, topAngle), new Point(0, Height - topAngle));
-      graphicsPath.AddArc(new Rectangle(0, Height, bottomAngle, bottomAngle), 180, -90);
+      graphicsPath.AddArc(new Rectangle(0, Height - bottomAngle, bottomAngle, bottomAngle), 180, -90);
       graphicsPath.AddLine(new Point(bottomAngle, Height), new Point(Width - bottomAngle, Height));
       graphicsPath.AddArc(new Rectangle(Width - bottomAngle, Height - bottomAngle, bottomAngle, bottomAngle), 90, -90);
       graphicsPath.AddLine(new Point(Width, Height - bottomAngle), new Point(Width, bottomAngle));
