@@ -390,6 +390,7 @@ namespace WindowsHealthMonitor
             graphicsPath.AddLine(new Point(8, 0), new Point(Width - 8, 0));
             graphicsPath.CloseFigure();
             Region region = new Region(graphicsPath);
+            pen.Dispose();
             if (graphicsPath != null)
             {
                 graphicsPath.Dispose();
@@ -453,6 +454,7 @@ namespace WindowsHealthMonitor
                 }
             };
             box.ShowDialog();
+            box.Dispose();
         }
 
         private void button1_MouseLeave(object sender, EventArgs e)

@@ -289,6 +289,7 @@ namespace WindowsHealthMonitor
       graphicsPath.AddLine(new Point(8, 0), new Point(Width - 8, 0));
       graphicsPath.CloseFigure();
       Region region = new Region(graphicsPath);
+      pen1.Dispose();
       if (graphicsPath != null)
         ((IDisposable)graphicsPath).Dispose();
       return region;

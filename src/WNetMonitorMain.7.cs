@@ -723,9 +723,8 @@ namespace WindowsHealthMonitor {
       // A selected node is filled with the highlight colour (250,235,168) first, then its icon and
       // text are drawn again on top of the fill.
       if( e.Node.IsSelected ) {
-        g.FillRectangle(
-          new System.Drawing.SolidBrush( System.Drawing.Color.FromArgb(250,235,168) ),
-          e.Bounds );
+        using( System.Drawing.SolidBrush highlight = new System.Drawing.SolidBrush( System.Drawing.Color.FromArgb(250,235,168) ) )
+          g.FillRectangle( highlight, e.Bounds );
         rect = new System.Drawing.Rectangle( e.Bounds.X + 20, e.Bounds.Y + 2, e.Bounds.Width, e.Bounds.Height );
         g.DrawImage( SystemImage, new System.Drawing.Point( 5, e.Bounds.Y + 5 ) );
         g.DrawString( e.Node.Text, sqlTreeView.Font, System.Drawing.Brushes.Black, rect );

@@ -279,6 +279,7 @@ namespace WindowsHealthMonitor
 			
 			Region R = new Region(p);
 			
+			((IDisposable)bP).Dispose();
 			((IDisposable)p).Dispose();
 			
 			return R;
