@@ -39,6 +39,15 @@ namespace WindowsHealthMonitor.Tests
             answerTimer.Interval = 50;
             answerTimer.Tick += AnswerNext;
             answerTimer.Start();
+            Application.ThreadException += Failed;
+        }
+
+        /// <summary>
+        /// An exception in the message loop, such as one in a paint, fails the test.
+        /// </summary>
+        private void Failed(object sender, ThreadExceptionEventArgs e)
+        {
+            failure = failure ?? e.Exception;
         }
 
         public string SavedList { get { return Path.Combine(Folder, "config", "WindowsHealthMonitor", "ServerList.txt"); } }
@@ -186,12 +195,24 @@ namespace WindowsHealthMonitor.Tests
         }
 
         /// <summary>
+        /// Paints a dialog twice, as when another window passes over it, and fails the test at
+        /// once if a paint failed.
+        /// </summary>
+        public void Repaint(Form dialog)
+        {
+            dialog.Refresh();
+            dialog.Refresh();
+            Assert.Null(failure);
+        }
+
+        /// <summary>
         /// Answers the next message box with OK and keeps its text.
         /// </summary>
         public void AnswerMessage(bool ok = true)
         {
             Answer<myMessageBox>(box =>
             {
+                Repaint(box);
                 Messages.Add(box.messageMainLabel.Text);
                 (ok ? box.messageBoxOkButton : box.messageBoxCancelButton).PerformClick();
             });
@@ -276,6 +297,7 @@ namespace WindowsHealthMonitor.Tests
         public void Dispose()
         {
             answerTimer.Dispose();
+            Application.ThreadException -= Failed;
             if (Form != null)
             {
                 Form.Close();

@@ -216,6 +216,7 @@ namespace WindowsHealthMonitor.Tests
                 tree.SelectedNode = tree.Nodes["CORP"];
                 monitor.Answer<UserNameChange>(edit =>
                 {
+                    monitor.Repaint(edit);
                     edit.textBox2.Text = "operator";
                     edit.textBox3.Text = "Other3";
                     edit.button1.PerformClick();
