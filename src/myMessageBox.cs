@@ -56,7 +56,7 @@ namespace WindowsHealthMonitor
 		private System.Windows.Forms.Panel MessageMainPanel;
 		private System.Windows.Forms.PictureBox MessageHeaderPicBox;
 		private System.ComponentModel.Container components = null;
-		private void rl()
+		private void DisposeComponents()
 		{
 			if (components != null)
 				components.Dispose();
@@ -211,7 +211,7 @@ namespace WindowsHealthMonitor
 			this.ResumeLayout(false);
 
 		}
-		#region WindoWsEvents
+		#region WindowsEvents
 		/// <summary>
 		/// The OK button's DialogResult is OK, so ShowDialog reports OK when the form closes here.
 		/// </summary>
@@ -257,30 +257,26 @@ namespace WindowsHealthMonitor
 			Pen bP = new Pen(Color.FromArgb(207, 233, 244));
 			bP.Width = 1;
 			
-			Rectangle rec = new Rectangle(0, 0, 11, 11);
-			G.DrawArc(bP, rec, -90, -90);
+			G.DrawArc(bP, new Rectangle(0, 0, 11, 11), -90, -90);
 			
 			System.Drawing.Drawing2D.GraphicsPath p = new System.Drawing.Drawing2D.GraphicsPath();
 			p.AddArc(new Rectangle(0, 0, 7, 7), -90, -90);
 			p.AddLine(new Point(0, 7), new Point(0, Height - 7));
-			Rectangle recbl = new Rectangle(0, Height - 12, 11, 11);
-			G.DrawArc(bP, recbl, 180, -90);
+			G.DrawArc(bP, new Rectangle(0, Height - 12, 11, 11), 180, -90);
 			p.AddArc(new Rectangle(0, Height - 8, 7, 7), 180, -90);
 			p.AddLine(new Point(7, Height), new Point(Width - 7, Height));
-			Rectangle recbr = new Rectangle(Width - 12, Height - 12, 11, 11);
-			G.DrawArc(bP, recbr, 90, -90);
+			G.DrawArc(bP, new Rectangle(Width - 12, Height - 12, 11, 11), 90, -90);
 			p.AddArc(new Rectangle(Width - 8, Height - 8, 7, 7), 90, -90);
 			p.AddLine(new Point(Width, Height - 8), new Point(Width, 8));
-			Rectangle rectr = new Rectangle(Width - 12, 0, 11, 11);
-			G.DrawArc(bP, rectr, 0, -90);
+			G.DrawArc(bP, new Rectangle(Width - 12, 0, 11, 11), 0, -90);
 			p.AddArc(new Rectangle(Width - 8, 0, 7, 7), 0, -90);
 			p.AddLine(new Point(8, 0), new Point(Width - 8, 0));
 			p.CloseFigure();
 			
 			Region R = new Region(p);
 			
-			((IDisposable)bP).Dispose();
-			((IDisposable)p).Dispose();
+			bP.Dispose();
+			p.Dispose();
 			
 			return R;
 		}
@@ -292,13 +288,11 @@ namespace WindowsHealthMonitor
 			Color LColor = Color.FromArgb(35, 113, 167);
 			// Both points share x, so the gradient runs straight down over the 30-pixel header
 			// height. It goes from the lighter colour at the top to the darker one at the bottom.
-			Point TPt = new Point(200, 30);
-			Point LPt = new Point(200, 0);
-			LinearGradientBrush BBrush = new LinearGradientBrush(LPt, TPt, LColor, DColor);
+			LinearGradientBrush BBrush = new LinearGradientBrush(new Point(200, 0), new Point(200, 30), LColor, DColor);
 			
 			e.Graphics.FillRectangle(BBrush, 0, 0, 420, 30);
 			
-			((IDisposable)BBrush).Dispose();
+			BBrush.Dispose();
 		}
 		
 		private void myMessageBox_Paint(object sender, PaintEventArgs e)
@@ -306,17 +300,14 @@ namespace WindowsHealthMonitor
 			Color DColor = Color.FromArgb(19, 62, 89);
 			Color LColor = Color.FromArgb(24, 80, 116);
 			// The body gradient spans the full 130-pixel client height, top to bottom.
-			Point TPt = new Point(0, 130);
-			Point LPt = new Point(0, 0);
-			LinearGradientBrush BBrush = new LinearGradientBrush(LPt, TPt, LColor, DColor);
+			LinearGradientBrush BBrush = new LinearGradientBrush(new Point(0, 0), new Point(0, 130), LColor, DColor);
 			
 			e.Graphics.FillRectangle(BBrush, 0, 0, 420, 130);
 			// The outline matches ClientSize (420x130), so the painted window is clipped to
 			// rounded corners.
-			Region R = Drawcurve(this, e, 420, 130);
-			this.Region = R;
+			this.Region = Drawcurve(this, e, 420, 130);
 			
-			((IDisposable)BBrush).Dispose();
+			BBrush.Dispose();
 		}
 		private void messageBoxCloseButton_Click(object sender, System.EventArgs e)
 		{
@@ -349,50 +340,44 @@ namespace WindowsHealthMonitor
 		/// </summary>
 		private void messageBoxOkButton_MouseDown(object sender, MouseEventArgs e)
 		{
-			Color BorderColor = Color.FromArgb(19, 62, 89);
-			this.messageBoxOkButton.FlatAppearance.BorderColor = BorderColor;
+			this.messageBoxOkButton.FlatAppearance.BorderColor = Color.FromArgb(19, 62, 89);
 		}
 		
 		private void messageBoxOkButton_MouseHover(object sender, System.EventArgs e)
 		{
-			Color BorderColor = Color.FromArgb(205, 133, 63);
-			this.messageBoxOkButton.FlatAppearance.BorderColor = BorderColor;
+			this.messageBoxOkButton.FlatAppearance.BorderColor = Color.FromArgb(205, 133, 63);
 		}
 		
 		private void messageBoxOkButton_MouseLeave(object sender, System.EventArgs e)
 		{
-			Color BorderColor = Color.SteelBlue;
-			this.messageBoxOkButton.FlatAppearance.BorderColor = BorderColor;
+			this.messageBoxOkButton.FlatAppearance.BorderColor = Color.SteelBlue;
 		}
 		
 		private void messageBoxCancelButton_MouseLeave(object sender, System.EventArgs e)
 		{
-			Color BorderColor = Color.SteelBlue;
-			this.messageBoxCancelButton.FlatAppearance.BorderColor = BorderColor;
+			this.messageBoxCancelButton.FlatAppearance.BorderColor = Color.SteelBlue;
 		}
 		
 		private void messageBoxCancelButton_MouseDown(object sender, MouseEventArgs e)
 		{
-			Color BorderColor = Color.FromArgb(19, 62, 89);
-			this.messageBoxCancelButton.FlatAppearance.BorderColor = BorderColor;
+			this.messageBoxCancelButton.FlatAppearance.BorderColor = Color.FromArgb(19, 62, 89);
 		}
 		
 		private void messageBoxCancelButton_MouseHover(object sender, System.EventArgs e)
 		{
-			Color BorderColor = Color.FromArgb(205, 133, 63);
-			this.messageBoxCancelButton.FlatAppearance.BorderColor = BorderColor;
+			this.messageBoxCancelButton.FlatAppearance.BorderColor = Color.FromArgb(205, 133, 63);
 		}
 		
 		#endregion
 		/// <summary>
-		/// components is null unless the designer adds container-owned components, so rl() only
-		/// disposes when it is present.
+		/// components is null unless the designer adds container-owned components, so DisposeComponents
+		/// only disposes when it is present.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
-				rl();
+				DisposeComponents();
 			}
 			base.Dispose(disposing);
 		}
