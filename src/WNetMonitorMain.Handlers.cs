@@ -5,22 +5,14 @@ namespace WindowsHealthMonitor {
       System.Windows.Forms.TreeNodeMouseClickEventArgs e) {
       // Every CPU and drive button goes back to the idle colour (242,246,253) and its flag to 0,
       // so no highlight from the previously shown server stays on the new one.
-      System.Drawing.Color c1 = System.Drawing.Color.FromArgb(242, 246, 253);
-      CPU1Button.BackColor = c1;
-      System.Drawing.Color c2 = System.Drawing.Color.FromArgb(242, 246, 253);
-      CPU2Button.BackColor = c2;
-      System.Drawing.Color c3 = System.Drawing.Color.FromArgb(242, 246, 253);
-      CPU3Button.BackColor = c3;
-      System.Drawing.Color c4 = System.Drawing.Color.FromArgb(242, 246, 253);
-      CPU4Button.BackColor = c4;
-      System.Drawing.Color col1 = System.Drawing.Color.FromArgb(242, 246, 253);
-      Drive1Button.BackColor = col1;
-      System.Drawing.Color col2 = System.Drawing.Color.FromArgb(242, 246, 253);
-      Drive2Button.BackColor = col2;
-      System.Drawing.Color col3 = System.Drawing.Color.FromArgb(242, 246, 253);
-      Drive3Button.BackColor = col3;
-      System.Drawing.Color col4 = System.Drawing.Color.FromArgb(242, 246, 253);
-      Drive4Button.BackColor = col4;
+      CPU1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      CPU2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      CPU3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      CPU4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      Drive1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      Drive2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      Drive3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      Drive4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       Drive1ButtonFlag = 0;
       Drive2ButtonFlag = 0;
       Drive3ButtonFlag = 0;
@@ -49,22 +41,14 @@ namespace WindowsHealthMonitor {
       System.Windows.Forms.TreeNodeMouseClickEventArgs e) {
       // Same reset as the SQL tree handler: all eight buttons go idle so the next server starts
       // with nothing selected.
-      System.Drawing.Color c1 = System.Drawing.Color.FromArgb(242, 246, 253);
-      CPU1Button.BackColor = c1;
-      System.Drawing.Color c2 = System.Drawing.Color.FromArgb(242, 246, 253);
-      CPU2Button.BackColor = c2;
-      System.Drawing.Color c3 = System.Drawing.Color.FromArgb(242, 246, 253);
-      CPU3Button.BackColor = c3;
-      System.Drawing.Color c4 = System.Drawing.Color.FromArgb(242, 246, 253);
-      CPU4Button.BackColor = c4;
-      System.Drawing.Color col1 = System.Drawing.Color.FromArgb(242, 246, 253);
-      Drive1Button.BackColor = col1;
-      System.Drawing.Color col2 = System.Drawing.Color.FromArgb(242, 246, 253);
-      Drive2Button.BackColor = col2;
-      System.Drawing.Color col3 = System.Drawing.Color.FromArgb(242, 246, 253);
-      Drive3Button.BackColor = col3;
-      System.Drawing.Color col4 = System.Drawing.Color.FromArgb(242, 246, 253);
-      Drive4Button.BackColor = col4;
+      CPU1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      CPU2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      CPU3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      CPU4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      Drive1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      Drive2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      Drive3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      Drive4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       Drive1ButtonFlag = 0;
       Drive2ButtonFlag = 0;
       Drive3ButtonFlag = 0;
@@ -158,21 +142,13 @@ namespace WindowsHealthMonitor {
       System.Windows.Forms.PaintEventArgs e) {
       // One paint handler draws the 1-pixel border of all four drive buttons in the hover colour
       // (207,233,244).
-      System.Drawing.Color bbcolor = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rect = Drive1Button.DisplayRectangle;
-      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, rect, bbcolor, System.Windows.Forms.ButtonBorderStyle.Solid );
+      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, Drive1Button.DisplayRectangle, System.Drawing.Color.FromArgb(207, 233, 244), System.Windows.Forms.ButtonBorderStyle.Solid );
       
-      System.Drawing.Color bbcolor1 = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rect1 = Drive2Button.DisplayRectangle;
-      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, rect1, bbcolor1, System.Windows.Forms.ButtonBorderStyle.Solid );
+      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, Drive2Button.DisplayRectangle, System.Drawing.Color.FromArgb(207, 233, 244), System.Windows.Forms.ButtonBorderStyle.Solid );
       
-      System.Drawing.Color bbcolor2 = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rect2 = Drive3Button.DisplayRectangle;
-      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, rect2, bbcolor2, System.Windows.Forms.ButtonBorderStyle.Solid );
+      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, Drive3Button.DisplayRectangle, System.Drawing.Color.FromArgb(207, 233, 244), System.Windows.Forms.ButtonBorderStyle.Solid );
       
-      System.Drawing.Color bbcolor3 = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rect3 = Drive4Button.DisplayRectangle;
-      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, rect3, bbcolor3, System.Windows.Forms.ButtonBorderStyle.Solid );
+      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, Drive4Button.DisplayRectangle, System.Drawing.Color.FromArgb(207, 233, 244), System.Windows.Forms.ButtonBorderStyle.Solid );
     }
     
     private void CPU1Button_Paint(
@@ -180,21 +156,13 @@ namespace WindowsHealthMonitor {
       System.Windows.Forms.PaintEventArgs e) {
         
       // Draws the border of all four CPU buttons, the same way as the drive paint handler.
-      System.Drawing.Color bbcolor = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rect = CPU1Button.DisplayRectangle;
-      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, rect, bbcolor, System.Windows.Forms.ButtonBorderStyle.Solid );
+      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, CPU1Button.DisplayRectangle, System.Drawing.Color.FromArgb(207, 233, 244), System.Windows.Forms.ButtonBorderStyle.Solid );
       
-      System.Drawing.Color bbcolor1 = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rect1 = CPU2Button.DisplayRectangle;
-      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, rect1, bbcolor1, System.Windows.Forms.ButtonBorderStyle.Solid );
+      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, CPU2Button.DisplayRectangle, System.Drawing.Color.FromArgb(207, 233, 244), System.Windows.Forms.ButtonBorderStyle.Solid );
       
-      System.Drawing.Color bbcolor2 = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rect2 = CPU3Button.DisplayRectangle;
-      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, rect2, bbcolor2, System.Windows.Forms.ButtonBorderStyle.Solid );
+      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, CPU3Button.DisplayRectangle, System.Drawing.Color.FromArgb(207, 233, 244), System.Windows.Forms.ButtonBorderStyle.Solid );
       
-      System.Drawing.Color bbcolor3 = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rect3 = CPU4Button.DisplayRectangle;
-      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, rect3, bbcolor3, System.Windows.Forms.ButtonBorderStyle.Solid );
+      System.Windows.Forms.ControlPaint.DrawBorder( e.Graphics, CPU4Button.DisplayRectangle, System.Drawing.Color.FromArgb(207, 233, 244), System.Windows.Forms.ButtonBorderStyle.Solid );
     }
 
     private void Drive1Button_MouseHover(
@@ -203,8 +171,7 @@ namespace WindowsHealthMonitor {
       // A flag of 1 marks the selected button. Hover only tints unselected buttons, so the
       // selected colour (157,192,210) is not overwritten.
       if( Drive1ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(207, 233, 244) ;
-        Drive1Button.BackColor = col;
+        Drive1Button.BackColor = System.Drawing.Color.FromArgb(207, 233, 244);
       }//End if
     }
 
@@ -212,8 +179,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( Drive2ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(207, 233, 244) ;
-        Drive2Button.BackColor = col;
+        Drive2Button.BackColor = System.Drawing.Color.FromArgb(207, 233, 244);
       }//End if
     }
 
@@ -221,8 +187,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( Drive3ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(207, 233, 244) ;
-        Drive3Button.BackColor = col;
+        Drive3Button.BackColor = System.Drawing.Color.FromArgb(207, 233, 244);
       }//End if
     }
 
@@ -230,8 +195,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( Drive4ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(207, 233, 244) ;
-        Drive4Button.BackColor = col;
+        Drive4Button.BackColor = System.Drawing.Color.FromArgb(207, 233, 244);
       }//End if
     }
 
@@ -241,8 +205,7 @@ namespace WindowsHealthMonitor {
       // Leaving restores the idle colour only for unselected buttons, so the selected button keeps
       // its highlight.
       if( Drive1ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(242, 246, 253);
-        Drive1Button.BackColor = col;
+        Drive1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       }//End if
     }
 
@@ -250,8 +213,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( Drive2ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(242, 246, 253);
-        Drive2Button.BackColor = col;
+        Drive2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       }//End if
     }
 
@@ -259,8 +221,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( Drive3ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(242, 246, 253);
-        Drive3Button.BackColor = col;
+        Drive3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       }//End if
     }
 
@@ -268,8 +229,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( Drive4ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(242, 246, 253);
-        Drive4Button.BackColor = col;
+        Drive4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       }//End if
     }
 
@@ -301,8 +261,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( CPU1ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(207, 233, 244) ;
-        CPU1Button.BackColor = col;
+        CPU1Button.BackColor = System.Drawing.Color.FromArgb(207, 233, 244);
       }//End if
     }
 
@@ -310,8 +269,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( CPU2ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(207, 233, 244) ;
-        CPU2Button.BackColor = col;
+        CPU2Button.BackColor = System.Drawing.Color.FromArgb(207, 233, 244);
       }//End if
     }
 
@@ -319,8 +277,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( CPU3ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(207, 233, 244) ;
-        CPU3Button.BackColor = col;
+        CPU3Button.BackColor = System.Drawing.Color.FromArgb(207, 233, 244);
       }//End if
     }
 
@@ -328,8 +285,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( CPU4ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(207, 233, 244) ;
-        CPU4Button.BackColor = col;
+        CPU4Button.BackColor = System.Drawing.Color.FromArgb(207, 233, 244);
       }//End if
     }
 
@@ -337,8 +293,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( CPU1ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(242, 246, 253);
-        CPU1Button.BackColor = col;
+        CPU1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       }//End if
     }
 
@@ -346,8 +301,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( CPU2ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(242, 246, 253);
-        CPU2Button.BackColor = col;
+        CPU2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       }//End if
     }
 
@@ -355,8 +309,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( CPU3ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(242, 246, 253);
-        CPU3Button.BackColor = col;
+        CPU3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       }//End if
     }
 
@@ -364,8 +317,7 @@ namespace WindowsHealthMonitor {
       object sender,
       System.EventArgs e) {
       if( CPU4ButtonFlag == 0 ) {
-        System.Drawing.Color col = System.Drawing.Color.FromArgb(242, 246, 253);
-        CPU4Button.BackColor = col;
+        CPU4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       }//End if
     }
 
@@ -405,47 +357,27 @@ namespace WindowsHealthMonitor {
     private void sqlTreeLabel_Click(
       object sender,
       System.EventArgs e) {
-      System.Drawing.Size minSize ;
-      System.Drawing.Size maxSize;
-      System.Drawing.Size tminSize;
-      System.Drawing.Size tmaxSize;
-      System.Drawing.Point point;
       // sqlTreeStatus 1 means collapsed. The click expands the panel to 72 pixels high and sets
       // status 0; the other branch collapses it.
       if( sqlTreeStatus == 1 ) {
         sqlTreeButton.Image = CollapseExpand;
-        System.Drawing.Size minSize1 ;
-        System.Drawing.Size maxSize1;
-        System.Drawing.Size tminSize1;
-        System.Drawing.Size tmaxSize1;
-        System.Drawing.Point point1;
         // Minimum and maximum are set equal, which pins the size regardless of layout.
-        minSize1 = new System.Drawing.Size(188, 72);
-        SqlTreeViewPanel.MinimumSize = minSize1;
-        maxSize1 = new System.Drawing.Size(188, 72);
-        SqlTreeViewPanel.MaximumSize = maxSize1;
-        tminSize1 = new System.Drawing.Size(186, 39);
-        sqlTreeView.MinimumSize = tminSize1;
-        tmaxSize1 = new System.Drawing.Size(186, 39);
-        sqlTreeView.MaximumSize = tmaxSize1;
+        SqlTreeViewPanel.MinimumSize = new System.Drawing.Size(188, 72);
+        SqlTreeViewPanel.MaximumSize = new System.Drawing.Size(188, 72);
+        sqlTreeView.MinimumSize = new System.Drawing.Size(186, 39);
+        sqlTreeView.MaximumSize = new System.Drawing.Size(186, 39);
         // The Exchange panel sits 6 pixels below the SQL panel: 72 + 6 = 78 when expanded, 33 + 6
         // = 39 when collapsed. Changing either height means changing this y value too.
-        point1 = new System.Drawing.Point(6, 78);
-        xChangeTreeViewPanel.Location = point1;
+        xChangeTreeViewPanel.Location = new System.Drawing.Point(6, 78);
         sqlTreeStatus = 0;
       } else {
           sqlTreeButton.Image = CollapseDefault;
-          minSize = new System.Drawing.Size(188, 33);
-          SqlTreeViewPanel.MinimumSize = minSize;
-          maxSize = new System.Drawing.Size(188, 33);
-          SqlTreeViewPanel.MaximumSize = maxSize;
+          SqlTreeViewPanel.MinimumSize = new System.Drawing.Size(188, 33);
+          SqlTreeViewPanel.MaximumSize = new System.Drawing.Size(188, 33);
           // A height of 0 hides the tree while the 33-pixel header stays visible.
-          tminSize = new System.Drawing.Size(186, 0);
-          sqlTreeView.MinimumSize = tminSize;
-          tmaxSize = new System.Drawing.Size(186, 0);
-          sqlTreeView.MaximumSize = tmaxSize;
-          point = new System.Drawing.Point(6, 39);
-          xChangeTreeViewPanel.Location = point;
+          sqlTreeView.MinimumSize = new System.Drawing.Size(186, 0);
+          sqlTreeView.MaximumSize = new System.Drawing.Size(186, 0);
+          xChangeTreeViewPanel.Location = new System.Drawing.Point(6, 39);
           sqlTreeStatus = 1; 
       }
     }
@@ -457,33 +389,17 @@ namespace WindowsHealthMonitor {
       // is moved, and the expanded tree is 38 pixels high here, against 39 for SQL.
       if( xchangeTreeStatus == 1 ) {
         xChangeTreeButton.Image = CollapseExpand;
-        System.Drawing.Size minSize1 ;
-        System.Drawing.Size maxSize1;
-        System.Drawing.Size tminSize1;
-        System.Drawing.Size tmaxSize1;
-        minSize1 = new System.Drawing.Size(188, 72);
-        xChangeTreeViewPanel.MinimumSize = minSize1;
-        maxSize1 = new System.Drawing.Size(188, 72);
-        xChangeTreeViewPanel.MaximumSize = maxSize1;
-        tminSize1 = new System.Drawing.Size(186, 38);
-        xchangeTreeView.MinimumSize = tminSize1;
-        tmaxSize1 = new System.Drawing.Size(186, 38);
-        xchangeTreeView.MaximumSize = tmaxSize1;
+        xChangeTreeViewPanel.MinimumSize = new System.Drawing.Size(188, 72);
+        xChangeTreeViewPanel.MaximumSize = new System.Drawing.Size(188, 72);
+        xchangeTreeView.MinimumSize = new System.Drawing.Size(186, 38);
+        xchangeTreeView.MaximumSize = new System.Drawing.Size(186, 38);
         xchangeTreeStatus = 0;
       } else {
           xChangeTreeButton.Image = CollapseDefault;
-          System.Drawing.Size minSize;
-          System.Drawing.Size maxSize;
-          System.Drawing.Size tminSize;
-          System.Drawing.Size tmaxSize;
-          minSize = new System.Drawing.Size(188, 33);
-          xChangeTreeViewPanel.MinimumSize = minSize;
-          maxSize = new System.Drawing.Size(188, 33);
-          xChangeTreeViewPanel.MaximumSize = maxSize;
-          tminSize = new System.Drawing.Size(186, 0);
-          xchangeTreeView.MinimumSize = tminSize;
-          tmaxSize = new System.Drawing.Size(186, 0);
-          xchangeTreeView.MaximumSize = tmaxSize;
+          xChangeTreeViewPanel.MinimumSize = new System.Drawing.Size(188, 33);
+          xChangeTreeViewPanel.MaximumSize = new System.Drawing.Size(188, 33);
+          xchangeTreeView.MinimumSize = new System.Drawing.Size(186, 0);
+          xchangeTreeView.MaximumSize = new System.Drawing.Size(186, 0);
           xchangeTreeStatus = 1; 
       }
     }
@@ -508,14 +424,10 @@ namespace WindowsHealthMonitor {
     private void cpu1selected( object ob ) {
       // The caller passes the form itself; the cast throws if anything else is passed.
       WNetMonitorMain wnm = ( WNetMonitorMain )ob;
-      System.Drawing.Color cpu1color = System.Drawing.Color.FromArgb(157,192,210);
-      wnm.CPU1Button.BackColor = cpu1color;
-      System.Drawing.Color cpu2color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU2Button.BackColor = cpu2color;
-      System.Drawing.Color cpu3color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU3Button.BackColor = cpu3color;
-      System.Drawing.Color cpu4color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU4Button.BackColor = cpu4color;
+      wnm.CPU1Button.BackColor = System.Drawing.Color.FromArgb(157,192,210);
+      wnm.CPU2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       
       // Exactly one CPU flag is 1 after a selection; the hover and leave handlers read these
       // flags.
@@ -528,14 +440,10 @@ namespace WindowsHealthMonitor {
     
     private void cpu2selected( object ob ) {
       WNetMonitorMain wnm = ( WNetMonitorMain )ob;
-      System.Drawing.Color cpu1color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU1Button.BackColor = cpu1color;
-      System.Drawing.Color cpu2color = System.Drawing.Color.FromArgb(157,192,210);
-      wnm.CPU2Button.BackColor = cpu2color;
-      System.Drawing.Color cpu3color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU3Button.BackColor = cpu3color;
-      System.Drawing.Color cpu4color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU4Button.BackColor = cpu4color;
+      wnm.CPU1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU2Button.BackColor = System.Drawing.Color.FromArgb(157,192,210);
+      wnm.CPU3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       
       CPU1ButtonFlag = 0;
       CPU2ButtonFlag = 1;
@@ -546,14 +454,10 @@ namespace WindowsHealthMonitor {
 
     private void cpu3selected( object ob ) {
       WNetMonitorMain wnm = ( WNetMonitorMain )ob;
-      System.Drawing.Color cpu1color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU1Button.BackColor = cpu1color;
-      System.Drawing.Color cpu2color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU2Button.BackColor = cpu2color;
-      System.Drawing.Color cpu3color = System.Drawing.Color.FromArgb(157,192,210);
-      wnm.CPU3Button.BackColor = cpu3color;
-      System.Drawing.Color cpu4color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU4Button.BackColor = cpu4color;
+      wnm.CPU1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU3Button.BackColor = System.Drawing.Color.FromArgb(157,192,210);
+      wnm.CPU4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       
       CPU1ButtonFlag = 0;
       CPU2ButtonFlag = 0;
@@ -563,14 +467,10 @@ namespace WindowsHealthMonitor {
 
     private void cpu4selected( object ob ) {
       WNetMonitorMain wnm = ( WNetMonitorMain )ob;
-      System.Drawing.Color cpu1color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU1Button.BackColor = cpu1color;
-      System.Drawing.Color cpu2color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU2Button.BackColor = cpu2color;
-      System.Drawing.Color cpu3color = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.CPU3Button.BackColor = cpu3color;
-      System.Drawing.Color cpu4color = System.Drawing.Color.FromArgb(157,192,210);
-      wnm.CPU4Button.BackColor = cpu4color;
+      wnm.CPU1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.CPU4Button.BackColor = System.Drawing.Color.FromArgb(157,192,210);
       
       CPU1ButtonFlag = 0;
       CPU2ButtonFlag = 0;
@@ -580,14 +480,10 @@ namespace WindowsHealthMonitor {
 
     private void drive1selected( object ob ) {
       WNetMonitorMain wnm = ( WNetMonitorMain )ob;
-      System.Drawing.Color col1 = System.Drawing.Color.FromArgb(157,192,210);
-      wnm.Drive1Button.BackColor = col1;
-      System.Drawing.Color col2 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive2Button.BackColor = col2;
-      System.Drawing.Color col3 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive3Button.BackColor = col3;
-      System.Drawing.Color col4 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive4Button.BackColor = col4;
+      wnm.Drive1Button.BackColor = System.Drawing.Color.FromArgb(157,192,210);
+      wnm.Drive2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       
       // Exactly one drive flag is 1, mirroring the CPU selection rules.
       Drive1ButtonFlag = 1;
@@ -599,14 +495,10 @@ namespace WindowsHealthMonitor {
     
     private void drive2selected( object ob ) {
       WNetMonitorMain wnm = ( WNetMonitorMain )ob;
-      System.Drawing.Color col1 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive1Button.BackColor = col1;
-      System.Drawing.Color col2 = System.Drawing.Color.FromArgb(157,192,210);
-      wnm.Drive2Button.BackColor = col2;
-      System.Drawing.Color col3 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive3Button.BackColor = col3;
-      System.Drawing.Color col4 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive4Button.BackColor = col4;
+      wnm.Drive1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive2Button.BackColor = System.Drawing.Color.FromArgb(157,192,210);
+      wnm.Drive3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       
       Drive1ButtonFlag = 0;
       Drive2ButtonFlag = 1;
@@ -617,14 +509,10 @@ namespace WindowsHealthMonitor {
 
     private void drive3selected( object ob ) {
       WNetMonitorMain wnm = ( WNetMonitorMain )ob;
-      System.Drawing.Color col1 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive1Button.BackColor = col1;
-      System.Drawing.Color col2 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive2Button.BackColor = col2;
-      System.Drawing.Color col3 = System.Drawing.Color.FromArgb(157,192,210);
-      wnm.Drive3Button.BackColor = col3;
-      System.Drawing.Color col4 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive4Button.BackColor = col4;
+      wnm.Drive1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive3Button.BackColor = System.Drawing.Color.FromArgb(157,192,210);
+      wnm.Drive4Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
       
       Drive1ButtonFlag = 0;
       Drive2ButtonFlag = 0;
@@ -635,14 +523,10 @@ namespace WindowsHealthMonitor {
 
     private void drive4selected( object ob ) {
       WNetMonitorMain wnm = ( WNetMonitorMain )ob;
-      System.Drawing.Color col1 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive1Button.BackColor = col1;
-      System.Drawing.Color col2 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive2Button.BackColor = col2;
-      System.Drawing.Color col3 = System.Drawing.Color.FromArgb(242, 246, 253);
-      wnm.Drive3Button.BackColor = col3;
-      System.Drawing.Color col4 = System.Drawing.Color.FromArgb(157,192,210);
-      wnm.Drive4Button.BackColor = col4;
+      wnm.Drive1Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive2Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive3Button.BackColor = System.Drawing.Color.FromArgb(242, 246, 253);
+      wnm.Drive4Button.BackColor = System.Drawing.Color.FromArgb(157,192,210);
       
       Drive1ButtonFlag = 0;
       Drive2ButtonFlag = 0;
@@ -656,7 +540,7 @@ namespace WindowsHealthMonitor {
       System.EventArgs e) {
       try {
         System.Diagnostics.Process.Start( "http://www.vendor.example/?plink=whm" );
-      } catch( System.ComponentModel.Win32Exception w32exce ) {
+      } catch( System.ComponentModel.Win32Exception ) {
         customMessageBox( "Error in launching the browser." );
       }//End try/catch
     }
@@ -680,7 +564,7 @@ namespace WindowsHealthMonitor {
       System.Windows.Forms.LinkLabelLinkClickedEventArgs e) {
       try {
         System.Diagnostics.Process.Start( "http://www.vendor.example/free-software-download.html?plink=whm" );
-      } catch( System.ComponentModel.Win32Exception w32exce ) {
+      } catch( System.ComponentModel.Win32Exception ) {
         customMessageBox( "Error in launching the browser." );
       }//End try/catch
     }
@@ -688,34 +572,30 @@ namespace WindowsHealthMonitor {
     private void EmptyRightPanel_Paint(
       object sender,
       System.Windows.Forms.PaintEventArgs e) {
-      System.Drawing.Color col5 = System.Drawing.Color.FromArgb(207, 233, 244);
-      System.Drawing.Rectangle rectangle12 = EmptyRightPanel.DisplayRectangle;
       System.Windows.Forms.ControlPaint.DrawBorder(
         e.Graphics,
-        rectangle12,
-        col5,
+        EmptyRightPanel.DisplayRectangle,
+        System.Drawing.Color.FromArgb(207, 233, 244),
         System.Windows.Forms.ButtonBorderStyle.Solid );
       
       // The region returned by Drawcurve becomes the panel's shape; it is built from this paint
       // event and stays with the panel.
-      System.Drawing.Region regn3 = Drawcurve(
+      EmptyRightPanel.Region = Drawcurve(
         this,
         e,
         525,
         469 );
-      EmptyRightPanel.Region = regn3;
     }
     
     private void sqlTreeView_DrawNode(
       object sender,
       System.Windows.Forms.DrawTreeNodeEventArgs e) {
       e.DrawDefault = false;
-      System.Windows.Forms.TreeNode node = e.Node ;
       System.Drawing.Graphics g = e.Graphics;
       System.Drawing.Rectangle rect = new System.Drawing.Rectangle();
       // Nodes with an empty Tag are drawn normally, with the icon at x = 5 and the text 20 pixels
       // in, so the two do not overlap.
-      if( string.IsNullOrEmpty( System.Convert.ToString( node.Tag )) ) {
+      if( string.IsNullOrEmpty( System.Convert.ToString( e.Node.Tag )) ) {
         rect = new System.Drawing.Rectangle( e.Bounds.X + 20, e.Bounds.Y + 2, e.Bounds.Width, e.Bounds.Height );
         g.DrawImage( SystemImage, new System.Drawing.Point( 5, e.Bounds.Y + 5 ) );
         g.DrawString( e.Node.Text, sqlTreeView.Font, System.Drawing.Brushes.Black, rect );
@@ -735,15 +615,13 @@ namespace WindowsHealthMonitor {
       object sender,
       System.Windows.Forms.MouseEventArgs e) {
       // The link text is tinted on mouse down and set back to white on mouse leave.
-      System.Drawing.Color col29 = System.Drawing.Color.FromArgb(198, 226, 255);
-      linkLabel1.ForeColor = col29;
+      linkLabel1.ForeColor = System.Drawing.Color.FromArgb(198, 226, 255);
     }
     
     private void linkLabel1_MouseLeave(
       object sender,
       System.EventArgs e) {
-      System.Drawing.Color col30 = System.Drawing.Color.White;
-      linkLabel1.ForeColor = col30;
+      linkLabel1.ForeColor = System.Drawing.Color.White;
     }
     
     private void HelpButton_Click(
