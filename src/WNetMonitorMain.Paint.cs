@@ -57,7 +57,7 @@ namespace WindowsHealthMonitor
       Top3DiskStatusHeader.BackColor = Color.FromArgb(225, 243, 253);
 
       if (gradientBrush != null)
-        ((IDisposable)gradientBrush).Dispose();
+        gradientBrush.Dispose();
     }
 
     /// <summary>
@@ -66,41 +66,41 @@ namespace WindowsHealthMonitor
     /// </summary>
     private void Top3MemName1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3MemipAdd1.Text.ToString(), Top3MemName1.Text.Trim());
+      DashBoardSelectNode(this, Top3MemipAdd1.Text, Top3MemName1.Text.Trim());
     }
     private void Top3MemName2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3MemipAdd2.Text.ToString(), Top3MemName2.Text.Trim());
+      DashBoardSelectNode(this, Top3MemipAdd2.Text, Top3MemName2.Text.Trim());
     }
     private void Top3MemName3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3MemipAdd3.Text.ToString(), Top3MemName3.Text.Trim());
+      DashBoardSelectNode(this, Top3MemipAdd3.Text, Top3MemName3.Text.Trim());
     }
 
     private void Top3cpuName1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3CPUipAdd1.Text.ToString(), Top3cpuName1.Text.Trim());
+      DashBoardSelectNode(this, Top3CPUipAdd1.Text, Top3cpuName1.Text.Trim());
     }
     private void Top3cpuName2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3CPUipAdd2.Text.ToString(), Top3cpuName2.Text.Trim());
+      DashBoardSelectNode(this, Top3CPUipAdd2.Text, Top3cpuName2.Text.Trim());
     }
     private void Top3cpuName3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3CPUipAdd3.Text.ToString(), Top3cpuName3.Text.Trim());
+      DashBoardSelectNode(this, Top3CPUipAdd3.Text, Top3cpuName3.Text.Trim());
     }
 
     private void Top3DiskName1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3DiskipAdd1.Text.ToString(), Top3DiskName1.Text.Trim());
+      DashBoardSelectNode(this, Top3DiskipAdd1.Text, Top3DiskName1.Text.Trim());
     }
     private void Top3DiskName2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3DiskipAdd2.Text.ToString(), Top3DiskName2.Text.Trim());
+      DashBoardSelectNode(this, Top3DiskipAdd2.Text, Top3DiskName2.Text.Trim());
     }
     private void Top3DiskName3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-      DashBoardSelectNode(this, Top3DiskipAdd3.Text.ToString(), Top3DiskName3.Text.Trim());
+      DashBoardSelectNode(this, Top3DiskipAdd3.Text, Top3DiskName3.Text.Trim());
     }
 
     private void FormFooterPanel_Paint(object sender, PaintEventArgs e)
@@ -111,7 +111,7 @@ namespace WindowsHealthMonitor
       e.Graphics.FillRectangle(gradientBrush, 0, 0, 750, 40);
       if (gradientBrush != null)
       {
-        ((IDisposable)gradientBrush).Dispose();
+        gradientBrush.Dispose();
       }
     }
 
@@ -127,7 +127,7 @@ namespace WindowsHealthMonitor
       ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
 
       if (gradientBrush != null)
-        ((IDisposable)gradientBrush).Dispose();
+        gradientBrush.Dispose();
     }
 
     private void TopListingPanel_Paint(object sender, PaintEventArgs e)
@@ -143,7 +143,7 @@ namespace WindowsHealthMonitor
       e.Graphics.FillRectangle(gradientBrush, 0, 22, 740, 513);
       if (gradientBrush != null)
       {
-        ((IDisposable)gradientBrush).Dispose();
+        gradientBrush.Dispose();
       }
     }
 
@@ -193,8 +193,6 @@ namespace WindowsHealthMonitor
     /// </summary>
     private static Region DrawCurvedEdges(PaintEventArgs e, int Width, int Height, int topAngle, int bottomAngle)
     {
-      int centerOffset;
-      Graphics graphics = e.Graphics;
       GraphicsPath graphicsPath = new GraphicsPath();
       graphicsPath.AddArc(new Rectangle(0, 0, topAngle, topAngle), -90, -90);
       graphicsPath.AddLine(new Point(0, topAngle), new Point(0, Height - topAngle));
@@ -204,12 +202,13 @@ namespace WindowsHealthMonitor
       graphicsPath.AddLine(new Point(Width, Height - bottomAngle), new Point(Width, bottomAngle));
       // centerOffset is where the top-right arc begins. With Width 200 and topAngle 10 it is 190,
       // and the top edge line then runs back from 190 to 10.
-      graphicsPath.AddArc(new Rectangle((centerOffset = Width - topAngle) - 1, 0, topAngle, topAngle), 0, -90);
+      int centerOffset = Width - topAngle;
+      graphicsPath.AddArc(new Rectangle(centerOffset - 1, 0, topAngle, topAngle), 0, -90);
       graphicsPath.AddLine(new Point(centerOffset, 0), new Point(topAngle, 0));
       graphicsPath.CloseFigure();
       Region region = new Region(graphicsPath);
       if (graphicsPath != null)
-        ((IDisposable)graphicsPath).Dispose();
+        graphicsPath.Dispose();
       return region;
     }
     private void subTreePanel_Paint(object sender, PaintEventArgs e)
@@ -233,7 +232,7 @@ namespace WindowsHealthMonitor
       ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
 
       if (gradientBrush != null)
-        ((IDisposable)gradientBrush).Dispose();
+        gradientBrush.Dispose();
     }
     private void xChangeListView_Click(object sender, EventArgs e)
     {
@@ -291,7 +290,7 @@ namespace WindowsHealthMonitor
       Region region = new Region(graphicsPath);
       pen1.Dispose();
       if (graphicsPath != null)
-        ((IDisposable)graphicsPath).Dispose();
+        graphicsPath.Dispose();
       return region;
     }
 
@@ -313,7 +312,7 @@ namespace WindowsHealthMonitor
       LinearGradientBrush gradientBrush = new LinearGradientBrush(new System.Drawing.Point(100, 0), new System.Drawing.Point(100, 32), System.Drawing.Color.FromArgb(207, 233, 244), System.Drawing.Color.FromArgb(157, 192, 210));
       e.Graphics.FillRectangle(gradientBrush, 0, 0, 188, 32);
       if (gradientBrush != null) 
-        ((IDisposable)gradientBrush).Dispose();
+        gradientBrush.Dispose();
     }
 
     private void Top3MemPanel_Paint(object sender, PaintEventArgs e)
