@@ -133,7 +133,7 @@ namespace WindowsHealthMonitor
             addform.label4.Location = new System.Drawing.Point(13, 122);
             addform.textBox3.Location = new System.Drawing.Point(123, 93);
             addform.textBox4.Location = new System.Drawing.Point(123, 120);
-            addform.checkBox1.Location = new System.Drawing.Point(11, 68); ;
+            addform.checkBox1.Location = new System.Drawing.Point(11, 68);
             addform.button1.Location = new System.Drawing.Point(59, 150);
             addform.button2.Location = new System.Drawing.Point(173, 150);
 
@@ -278,9 +278,9 @@ namespace WindowsHealthMonitor
 			int MemoryUsage = 0;            
 
 			double totMem = ((SysParameters)((SystemDetails)SysDet).sysPara).totMem;
-			double usedMem = ((SysParameters)((SystemDetails)SysDet).sysPara).freemem;
+			double freeMem = ((SysParameters)((SystemDetails)SysDet).sysPara).freemem;
 
-			MemoryUsage = Convert.ToInt32(((((totMem - usedMem) / (totMem)) * 100)));
+			MemoryUsage = Convert.ToInt32(((((totMem - freeMem) / (totMem)) * 100)));
 
 			ChartDirector.AngularMeter memGraph = new ChartDirector.AngularMeter(238, 103, 0xffffff, ChartDirector.Chart.Transparent, 0);
 			memGraph.setLabelStyle("Arial ", 7);
@@ -348,7 +348,7 @@ namespace WindowsHealthMonitor
 			c.xAxis().setColors(ChartDirector.Chart.Transparent);
 			c.yAxis().setColors(ChartDirector.Chart.Transparent);
 			c.swapXY();
-			ChartDirector.BarLayer layer1 = c.addBarLayer2(4);
+			ChartDirector.BarLayer layer1 = c.addBarLayer2(ChartDirector.Chart.Percentage);
 
             if (TotalUsedBW == 0.0 || TotalUsedBW <= 0)
             {
@@ -669,9 +669,7 @@ namespace WindowsHealthMonitor
                
                cryptoProvider = new DESCryptoServiceProvider();
                memoryStream = new MemoryStream(Convert.FromBase64String(cryptedString));
-               DESCryptoServiceProvider tem = cryptoProvider;
-               byte[] tem1 = bytes;
-               CryptoStream cryptoStream = new CryptoStream(memoryStream, tem.CreateDecryptor(tem1, tem1), CryptoStreamMode.Read);
+               CryptoStream cryptoStream = new CryptoStream(memoryStream, cryptoProvider.CreateDecryptor(bytes, bytes), CryptoStreamMode.Read);
                StreamReader reader = new StreamReader(cryptoStream);
                return reader.ReadToEnd();
            }
@@ -686,10 +684,7 @@ namespace WindowsHealthMonitor
                CryptoStream cryptoStream;
                cryptoProvider = new DESCryptoServiceProvider();
                memoryStream = new MemoryStream();
-               MemoryStream tempMStream1 = memoryStream;
-               DESCryptoServiceProvider tem = cryptoProvider;
-               byte[] tem1 = bytes;
-               cryptoStream = new CryptoStream(tempMStream1, tem.CreateEncryptor(tem1, tem1), CryptoStreamMode.Write);
+               cryptoStream = new CryptoStream(memoryStream, cryptoProvider.CreateEncryptor(bytes, bytes), CryptoStreamMode.Write);
                StreamWriter writer = new StreamWriter(cryptoStream);
                writer.Write(originalString);
                writer.Flush();
@@ -733,10 +728,8 @@ namespace WindowsHealthMonitor
                System.Drawing.Color gradientUpColor = Color.FromArgb(201, 229, 243);
                System.Drawing.Color gradientDownColor = Color.FromArgb(201, 229, 243);
                LinearGradientBrush linearBrush = new LinearGradientBrush(new Point(0, 0), new Point(0, 22), gradientDownColor, gradientUpColor);
-               System.Drawing.Graphics memoryHeaderPanelGraph = e.Graphics;
                e.Graphics.FillRectangle(linearBrush, 0, 0, 253, 22);
-               Region regionMemHeaderPanel = null;
-               regionMemHeaderPanel = DrawCurvedEdges(e, 253, 22, 5, 1);
+               Region regionMemHeaderPanel = DrawCurvedEdges(e, 253, 22, 5, 1);
                MemoryHeaderPanel.Region = regionMemHeaderPanel;
                DiskHeaderPanel.Region = regionMemHeaderPanel;
                CPUHeaderPanel.Region = regionMemHeaderPanel;
