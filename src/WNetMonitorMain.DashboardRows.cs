@@ -73,18 +73,13 @@ namespace WindowsHealthMonitor
 				
 				// Setting the minimum and maximum to the same size fixes the panel height, because
 				// the panel has no Size assignment of its own.
-				Size min = new Size(188, 72);
-				SqlTreeViewPanel.MinimumSize = min;
-				Size max = new Size(188, 72);
-				SqlTreeViewPanel.MaximumSize = max;
+				SqlTreeViewPanel.MinimumSize = new Size(188, 72);
+				SqlTreeViewPanel.MaximumSize = new Size(188, 72);
 				
-				Size miniSql = new Size(186, 39);
-				sqlTreeView.MinimumSize = miniSql;
-				Size maxiSql = new Size(186, 39);
-				sqlTreeView.MaximumSize = maxiSql;
+				sqlTreeView.MinimumSize = new Size(186, 39);
+				sqlTreeView.MaximumSize = new Size(186, 39);
 				
-				Point point = new Point(6, 78);
-				xChangeTreeViewPanel.Location = point;
+				xChangeTreeViewPanel.Location = new Point(6, 78);
 				
 				// Set last, so the next click takes the other branch.
 				sqlTreeStatus = 0;
@@ -92,18 +87,13 @@ namespace WindowsHealthMonitor
 			else
 			{
 				sqlTreeButton.Image = CollapseDefault;
-				Size min = new Size(188, 33);
-				SqlTreeViewPanel.MinimumSize = min;
-				Size max = new Size(188, 33);
-				SqlTreeViewPanel.MaximumSize = max;
+				SqlTreeViewPanel.MinimumSize = new Size(188, 33);
+				SqlTreeViewPanel.MaximumSize = new Size(188, 33);
 				
-				Size miniSql = new Size(186, 0);
-				sqlTreeView.MinimumSize = miniSql;
-				Size maxiSql = new Size(186, 0);
-				sqlTreeView.MaximumSize = maxiSql;
+				sqlTreeView.MinimumSize = new Size(186, 0);
+				sqlTreeView.MaximumSize = new Size(186, 0);
 				
-				Point point = new Point(6, 39);
-				xChangeTreeViewPanel.Location = point;
+				xChangeTreeViewPanel.Location = new Point(6, 39);
 				
 				sqlTreeStatus = 1;
 			}
@@ -620,8 +610,7 @@ namespace WindowsHealthMonitor
 				
 				// The link underline spans from index 2 to past the end of the text. It relies on
 				// Text already being set with the two-space prefix before StatusCheck runs.
-				LinkArea cpuLinkArea = new LinkArea(2, wMon.Top3cpuName1.Text.Length);
-				wMon.Top3cpuName1.LinkArea = cpuLinkArea;
+				wMon.Top3cpuName1.LinkArea = new LinkArea(2, wMon.Top3cpuName1.Text.Length);
 			}
 			else if(listNum == 2)
 			{
@@ -630,8 +619,7 @@ namespace WindowsHealthMonitor
 				
 				wMon.Top3CPUPic2.Image = getImage;
 				
-				LinkArea cpuLinkArea = new LinkArea(2, wMon.Top3cpuName2.Text.Length);
-				wMon.Top3cpuName2.LinkArea = cpuLinkArea;
+				wMon.Top3cpuName2.LinkArea = new LinkArea(2, wMon.Top3cpuName2.Text.Length);
 			}
 			else if(listNum == 3)
 			{
@@ -640,8 +628,7 @@ namespace WindowsHealthMonitor
 				
 				wMon.Top3CPUPic3.Image = getImage;
 				
-				LinkArea cpuLinkArea = new LinkArea(2, wMon.Top3cpuName3.Text.Length);
-				wMon.Top3cpuName3.LinkArea = cpuLinkArea;
+				wMon.Top3cpuName3.LinkArea = new LinkArea(2, wMon.Top3cpuName3.Text.Length);
 			}
 		}
 		
@@ -666,8 +653,7 @@ namespace WindowsHealthMonitor
 				
 				wMon.Top3MemPic1.Image = getImage;
 				
-				LinkArea memLinkArea = new LinkArea(2, wMon.Top3MemName1.Text.Length);
-				wMon.Top3MemName1.LinkArea = memLinkArea;
+				wMon.Top3MemName1.LinkArea = new LinkArea(2, wMon.Top3MemName1.Text.Length);
 			}
 			else if(listNum == 2)
 			{
@@ -676,8 +662,7 @@ namespace WindowsHealthMonitor
 				
 				wMon.Top3MemPic2.Image = getImage;
 				
-				LinkArea memLinkArea = new LinkArea(2, wMon.Top3MemName2.Text.Length);
-				wMon.Top3MemName2.LinkArea = memLinkArea;
+				wMon.Top3MemName2.LinkArea = new LinkArea(2, wMon.Top3MemName2.Text.Length);
 			}
 			else if(listNum == 3)
 			{
@@ -686,8 +671,7 @@ namespace WindowsHealthMonitor
 				
 				wMon.Top3MemPic3.Image = getImage;
 				
-				LinkArea memLinkArea = new LinkArea(2, wMon.Top3MemName3.Text.Length);
-				wMon.Top3MemName3.LinkArea = memLinkArea;
+				wMon.Top3MemName3.LinkArea = new LinkArea(2, wMon.Top3MemName3.Text.Length);
 			}
 		}
 		
@@ -712,8 +696,7 @@ namespace WindowsHealthMonitor
 				
 				wMon.Top3DiskPic1.Image = getImage;
 				
-				LinkArea diskLinkArea = new LinkArea(2, wMon.Top3DiskName1.Text.Length);
-				wMon.Top3DiskName1.LinkArea = diskLinkArea;
+				wMon.Top3DiskName1.LinkArea = new LinkArea(2, wMon.Top3DiskName1.Text.Length);
 			}
 			else if(listNum == 2)
 			{
@@ -722,8 +705,7 @@ namespace WindowsHealthMonitor
 				
 				wMon.Top3DiskPic2.Image = getImage;
 				
-				LinkArea diskLinkArea = new LinkArea(2, wMon.Top3DiskName2.Text.Length);
-				wMon.Top3DiskName2.LinkArea = diskLinkArea;
+				wMon.Top3DiskName2.LinkArea = new LinkArea(2, wMon.Top3DiskName2.Text.Length);
 			}
 			else if(listNum == 3)
 			{
@@ -732,8 +714,7 @@ namespace WindowsHealthMonitor
 				
 				wMon.Top3DiskPic3.Image = getImage;
 				
-				LinkArea diskLinkArea = new LinkArea(2, wMon.Top3DiskName3.Text.Length);
-				wMon.Top3DiskName3.LinkArea = diskLinkArea;
+				wMon.Top3DiskName3.LinkArea = new LinkArea(2, wMon.Top3DiskName3.Text.Length);
 			}
 		}
 		
