@@ -117,7 +117,7 @@ namespace WindowsHealthMonitor
             this.SuspendLayout();
             this.textBox1.BackColor = Color.White;
             this.textBox1.BorderStyle = BorderStyle.FixedSingle;
-            this.textBox1.Location = new Point(0x75, 14);
+            this.textBox1.Location = new Point(117, 14);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new Size(159, 20);
             this.textBox1.TabIndex = 3;
@@ -126,10 +126,10 @@ namespace WindowsHealthMonitor
             this.button1.FlatAppearance.MouseDownBackColor = Color.WhiteSmoke;
             this.button1.FlatAppearance.MouseOverBackColor = Color.White;
             this.button1.FlatStyle = FlatStyle.Flat;
-            this.button1.Location = new Point(0x42, 0x61);
+            this.button1.Location = new Point(66, 97);
             this.button1.Margin = new Padding(0);
             this.button1.Name = "button1";
-            this.button1.Size = new Size(0x45, 0x17);
+            this.button1.Size = new Size(69, 23);
             this.button1.TabIndex = 6;
             this.button1.Text = "Apply";
             this.button1.UseVisualStyleBackColor = false;
@@ -142,10 +142,10 @@ namespace WindowsHealthMonitor
             this.button2.FlatAppearance.MouseDownBackColor = Color.WhiteSmoke;
             this.button2.FlatAppearance.MouseOverBackColor = Color.White;
             this.button2.FlatStyle = FlatStyle.Flat;
-            this.button2.Location = new Point(160, 0x61);
+            this.button2.Location = new Point(160, 97);
             this.button2.Margin = new Padding(0);
             this.button2.Name = "button2";
-            this.button2.Size = new Size(0x45, 0x17);
+            this.button2.Size = new Size(69, 23);
             this.button2.TabIndex = 7;
             this.button2.Text = "Cancel";
             this.button2.UseVisualStyleBackColor = false;
@@ -154,33 +154,33 @@ namespace WindowsHealthMonitor
             this.button2.MouseDown += new MouseEventHandler(this.button2_MouseDown);
             this.button2.MouseHover += new EventHandler(this.button2_MouseHover);
             this.label1.AutoSize = true;
-            this.label1.Location = new Point(0x17, 14);
+            this.label1.Location = new Point(23, 14);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x48, 14);
+            this.label1.Size = new Size(72, 14);
             this.label1.TabIndex = 0;
             this.label1.Text = "Domain Name";
             this.textBox2.BackColor = Color.White;
             this.textBox2.BorderStyle = BorderStyle.FixedSingle;
-            this.textBox2.Location = new Point(0x75, 40);
+            this.textBox2.Location = new Point(117, 40);
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new Size(159, 20);
             this.textBox2.TabIndex = 4;
             this.textBox2.KeyPress += new KeyPressEventHandler(this.textBox1_KeyPress);
             this.label2.AutoSize = true;
-            this.label2.Location = new Point(0x17, 0x2a);
+            this.label2.Location = new Point(23, 42);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0x38, 14);
+            this.label2.Size = new Size(56, 14);
             this.label2.TabIndex = 1;
             this.label2.Text = "Username";
             this.label3.AutoSize = true;
-            this.label3.Location = new Point(0x19, 70);
+            this.label3.Location = new Point(25, 70);
             this.label3.Name = "label3";
-            this.label3.Size = new Size(0x39, 14);
+            this.label3.Size = new Size(57, 14);
             this.label3.TabIndex = 2;
             this.label3.Text = "Password";
             this.textBox3.BackColor = Color.White;
             this.textBox3.BorderStyle = BorderStyle.FixedSingle;
-            this.textBox3.Location = new Point(0x75, 0x42);
+            this.textBox3.Location = new Point(117, 66);
             this.textBox3.Name = "textBox3";
             this.textBox3.Size = new Size(159, 20);
             this.textBox3.TabIndex = 5;
@@ -192,7 +192,7 @@ namespace WindowsHealthMonitor
             this.UserHeaderPicBox.Location = new Point(0, 0);
             this.UserHeaderPicBox.Margin = new Padding(0);
             this.UserHeaderPicBox.Name = "UserHeaderPicBox";
-            this.UserHeaderPicBox.Size = new Size(0x138, 30);
+            this.UserHeaderPicBox.Size = new Size(312, 30);
             this.UserHeaderPicBox.TabIndex = 5;
             this.UserHeaderPicBox.TabStop = false;
             this.UserHeaderPicBox.MouseMove += new MouseEventHandler(this.UserHeaderPicBox_MouseMove);
@@ -211,16 +211,16 @@ namespace WindowsHealthMonitor
             this.UserBackPanel.Location = new Point(3, 30);
             this.UserBackPanel.Margin = new Padding(0);
             this.UserBackPanel.Name = "UserBackPanel";
-            this.UserBackPanel.Size = new Size(0x132, 0x8b);
+            this.UserBackPanel.Size = new Size(306, 139);
             this.UserBackPanel.TabIndex = 9;
             this.UserCloseButton.AutoSize = true;
             this.UserCloseButton.BackColor = Color.Transparent;
             this.UserCloseButton.Image = (Image)resources.GetObject("UserCloseButton.Image");
             this.UserCloseButton.Location = new Point(290, 9);
             this.UserCloseButton.Margin = new Padding(0);
-            this.UserCloseButton.MinimumSize = new Size(0x12, 0x12);
+            this.UserCloseButton.MinimumSize = new Size(18, 18);
             this.UserCloseButton.Name = "UserCloseButton";
-            this.UserCloseButton.Size = new Size(0x12, 0x12);
+            this.UserCloseButton.Size = new Size(18, 18);
             this.UserCloseButton.TabIndex = 10;
             this.UserCloseButton.MouseLeave += new EventHandler(this.UserCloseButton_MouseLeave);
             this.UserCloseButton.Click += new EventHandler(this.UserCloseButton_Click);
@@ -232,7 +232,7 @@ namespace WindowsHealthMonitor
             this.UserNameChangeHeaderPanel.Location = new Point(0, 0);
             this.UserNameChangeHeaderPanel.Margin = new Padding(0);
             this.UserNameChangeHeaderPanel.Name = "UserNameChangeHeaderPanel";
-            this.UserNameChangeHeaderPanel.Size = new Size(0x138, 30);
+            this.UserNameChangeHeaderPanel.Size = new Size(312, 30);
             this.UserNameChangeHeaderPanel.TabIndex = 10;
             this.UserNameChangeHeaderPanel.Paint += new PaintEventHandler(this.UserNameChangeHeaderPanel_Paint);
             base.AcceptButton = this.button1;
@@ -241,7 +241,7 @@ namespace WindowsHealthMonitor
             this.BackColor = Color.SteelBlue;
             this.BackgroundImageLayout = ImageLayout.Center;
             base.CancelButton = this.button2;
-            base.ClientSize = new Size(0x138, 0xae);
+            base.ClientSize = new Size(312, 174);
             base.Controls.Add(this.UserNameChangeHeaderPanel);
             base.Controls.Add(this.UserBackPanel);
             this.ForeColor = Color.Black;
@@ -350,14 +350,14 @@ namespace WindowsHealthMonitor
 
         private void UserNameChange_Paint(object sender, PaintEventArgs e)
         {
-            Color darkBlue = Color.FromArgb(0x13, 0x3e, 0x59);
-            Color lightBlue = Color.FromArgb(0x18, 80, 0x74);
-            // The vertical gradient spans the full client area, 0x138 x 0xae (312 x 174), matching
+            Color darkBlue = Color.FromArgb(19, 62, 89);
+            Color lightBlue = Color.FromArgb(24, 80, 116);
+            // The vertical gradient spans the full client area, 312 x 174, matching
             // ClientSize.
-            LinearGradientBrush brush = new LinearGradientBrush(new Point(0, 0), new Point(0, 0xae), lightBlue, darkBlue);
-            e.Graphics.FillRectangle(brush, 0, 0, 0x138, 0xae);
+            LinearGradientBrush brush = new LinearGradientBrush(new Point(0, 0), new Point(0, 174), lightBlue, darkBlue);
+            e.Graphics.FillRectangle(brush, 0, 0, 312, 174);
             // This clips the borderless form to the rounded outline from Drawcurve.
-            this.Region = Drawcurve(this, e, 0x138, 0xae);
+            this.Region = Drawcurve(this, e, 312, 174);
             if (brush != null)
             {
                 brush.Dispose();
@@ -373,10 +373,9 @@ namespace WindowsHealthMonitor
         {
             Graphics g = e.Graphics;
             GraphicsPath graphicsPath = new GraphicsPath();
-            Rectangle rectangle = new Rectangle(0, 0, 11, 11);
-            Pen pen = new Pen(Color.FromArgb(207, 0xe9, 0xf4));
+            Pen pen = new Pen(Color.FromArgb(207, 233, 244));
             pen.Width = 1f;
-            g.DrawArc(pen, rectangle, -90f, -90f);
+            g.DrawArc(pen, new Rectangle(0, 0, 11, 11), -90f, -90f);
             graphicsPath.AddArc(new Rectangle(0, 0, 7, 7), -90f, -90f);
             graphicsPath.AddLine(new Point(0, 7), new Point(0, Height - 7));
             g.DrawArc(pen, new Rectangle(0, Height - 12, 11, 11), 180f, -90f);
@@ -400,11 +399,11 @@ namespace WindowsHealthMonitor
 
         private void UserNameChangeHeaderPanel_Paint(object sender, PaintEventArgs e)
         {
-            Color darkBlue = Color.FromArgb(0x13, 0x3e, 0x59);
-            Color lightBlue = Color.FromArgb(0x23, 0x71, 0xa7);
+            Color darkBlue = Color.FromArgb(19, 62, 89);
+            Color lightBlue = Color.FromArgb(35, 113, 167);
             // The header gradient runs top to bottom over the 30px header height.
             LinearGradientBrush brush = new LinearGradientBrush(new Point(150, 0), new Point(150, 30), lightBlue, darkBlue);
-            e.Graphics.FillRectangle(brush, 0, 0, 0x138, 30);
+            e.Graphics.FillRectangle(brush, 0, 0, 312, 30);
             if (brush != null)
             {
                 brush.Dispose();
@@ -468,22 +467,22 @@ namespace WindowsHealthMonitor
         /// </summary>
         private void button1_MouseHover(object sender, EventArgs e)
         {
-            this.button1.FlatAppearance.BorderColor = Color.FromArgb(0xcd, 0x85, 0x3f);
+            this.button1.FlatAppearance.BorderColor = Color.FromArgb(205, 133, 63);
         }
 
         private void button1_MouseDown(object sender, MouseEventArgs e)
         {
-            this.button1.FlatAppearance.BorderColor = Color.FromArgb(0x13, 0x3e, 0x59);
+            this.button1.FlatAppearance.BorderColor = Color.FromArgb(19, 62, 89);
         }
 
         private void button2_MouseDown(object sender, MouseEventArgs e)
         {
-            this.button2.FlatAppearance.BorderColor = Color.FromArgb(0x13, 0x3e, 0x59);
+            this.button2.FlatAppearance.BorderColor = Color.FromArgb(19, 62, 89);
         }
 
         private void button2_MouseHover(object sender, EventArgs e)
         {
-            this.button2.FlatAppearance.BorderColor = Color.FromArgb(0xcd, 0x85, 0x3f);
+            this.button2.FlatAppearance.BorderColor = Color.FromArgb(205, 133, 63);
         }
 
         private void button2_MouseLeave(object sender, EventArgs e)
