@@ -428,7 +428,7 @@ namespace WindowsHealthMonitor
 					SetStatusBar(text, flag);
 				}
 			}
-			public void SetRefreshImage(System.Drawing.Image ServerONImage, string nodeName, string domainName)
+			public void SetRefreshImage(System.Drawing.Image ServerOFFImage, string nodeName, string domainName)
 			{
 				if (MainForm.InvokeRequired == true)
 				{
@@ -459,7 +459,7 @@ namespace WindowsHealthMonitor
 
 				subhash = new Hashtable((Hashtable)superHash["3"]);
 
-				string[] subKey = (string[])((Hashtable)subhash)[0];
+				string[] subKey = (string[])subhash[0];
 
 			}
 		}
