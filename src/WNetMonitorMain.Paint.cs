@@ -32,9 +32,7 @@ namespace WindowsHealthMonitor
       LinearGradientBrush gradientBrush = new LinearGradientBrush(new System.Drawing.Point(250, 0), new System.Drawing.Point(250, 25), System.Drawing.Color.FromArgb(203, 231, 242), System.Drawing.Color.FromArgb(203, 231, 242));
       e.Graphics.FillRectangle(gradientBrush, 0, 0, 512, 25);
 
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = Top3MemHeaderPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, Top3MemHeaderPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
       // This one header's paint handler also sets the header label colour for the memory, CPU and
       // disk tables, so all three headers take the same shade.
@@ -122,9 +120,7 @@ namespace WindowsHealthMonitor
       LinearGradientBrush gradientBrush = new LinearGradientBrush(new System.Drawing.Point(220, 0), new System.Drawing.Point(220, 32), System.Drawing.Color.FromArgb(207, 233, 244), System.Drawing.Color.FromArgb(157, 192, 210));
       e.Graphics.FillRectangle(gradientBrush, 0, 0, 513, 32);
 
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = sysDetHeaderPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, sysDetHeaderPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
       if (gradientBrush != null)
         gradientBrush.Dispose();
@@ -149,14 +145,11 @@ namespace WindowsHealthMonitor
 
     private void MainTreePanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = MainTreePanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, MainTreePanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
       // Clips the panel to a rounded 200 x 310 outline, so anything outside the corners is neither
       // drawn nor hit-tested.
-      Region region = Drawcurve(this, e, 200, 310);
-      MainTreePanel.Region = region;
+      MainTreePanel.Region = Drawcurve(this, e, 200, 310);
 
     }
     /// <summary>
@@ -213,12 +206,9 @@ namespace WindowsHealthMonitor
     }
     private void subTreePanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = subTreePanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, subTreePanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
-      Region region = Drawcurve(this, e, 200, 156);
-      subTreePanel.Region = region;
+      subTreePanel.Region = Drawcurve(this, e, 200, 156);
       
     }
 
@@ -227,9 +217,7 @@ namespace WindowsHealthMonitor
       LinearGradientBrush gradientBrush = new LinearGradientBrush(new System.Drawing.Point(225, 0), new System.Drawing.Point(225, 32),  System.Drawing.Color.FromArgb(207, 233, 244), System.Drawing.Color.FromArgb(157, 192, 210));
       e.Graphics.FillRectangle(gradientBrush, 0, 0, 513, 32);
 
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = DashBoardHeaderPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, DashBoardHeaderPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
       if (gradientBrush != null)
         gradientBrush.Dispose();
@@ -241,11 +229,8 @@ namespace WindowsHealthMonitor
 
     private void SystemViewMainPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = SystemViewMainPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
-      Region region = Drawcurve(this, e, 525, 469);
-      SystemViewMainPanel.Region = region;
+      ControlPaint.DrawBorder(e.Graphics, SystemViewMainPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
+      SystemViewMainPanel.Region = Drawcurve(this, e, 525, 469);
 
     }
 
@@ -296,19 +281,14 @@ namespace WindowsHealthMonitor
 
     private void DashBoardMainPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = DashBoardMainPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
-      Region region = Drawcurve(this, e, 525, 469);
-      DashBoardMainPanel.Region = region;
+      ControlPaint.DrawBorder(e.Graphics, DashBoardMainPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
+      DashBoardMainPanel.Region = Drawcurve(this, e, 525, 469);
 
     }
 
     private void WindowsTreePanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = WindowsTreePanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, WindowsTreePanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
       LinearGradientBrush gradientBrush = new LinearGradientBrush(new System.Drawing.Point(100, 0), new System.Drawing.Point(100, 32), System.Drawing.Color.FromArgb(207, 233, 244), System.Drawing.Color.FromArgb(157, 192, 210));
       e.Graphics.FillRectangle(gradientBrush, 0, 0, 188, 32);
       if (gradientBrush != null) 
@@ -317,77 +297,56 @@ namespace WindowsHealthMonitor
 
     private void Top3MemPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = Top3MemPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, Top3MemPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
 
-      Region region = Drawcurve(this, e, 513, 118);
-      Top3MemPanel.Region = region;
+      Top3MemPanel.Region = Drawcurve(this, e, 513, 118);
 
     }
 
     private void Top3CPUPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = Top3CPUPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
-      Region region = Drawcurve(this, e, 513, 118);
-      Top3CPUPanel.Region = region;
+      ControlPaint.DrawBorder(e.Graphics, Top3CPUPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
+      Top3CPUPanel.Region = Drawcurve(this, e, 513, 118);
 
     }
 
     private void Top3DiskPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = Top3DiskPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, Top3DiskPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
-      Region region = Drawcurve(this, e, 513, 118);
-      Top3DiskPanel.Region = region;
+      Top3DiskPanel.Region = Drawcurve(this, e, 513, 118);
 
     }
 
     private void MemoryPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = MemoryPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, MemoryPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
-      Region region = Drawcurve(this, e, 255, 153);
-      MemoryPanel.Region = region;
+      MemoryPanel.Region = Drawcurve(this, e, 255, 153);
 
     }
 
     private void DiskPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = DiskPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, DiskPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
-      Region region = Drawcurve(this, e, 255, 153);
-      DiskPanel.Region = region;
+      DiskPanel.Region = Drawcurve(this, e, 255, 153);
 
     }
 
     private void CPUPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = CPUPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
-      Region region = Drawcurve(this, e, 255, 153);
-      CPUPanel.Region = region;
+      ControlPaint.DrawBorder(e.Graphics, CPUPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
+      CPUPanel.Region = Drawcurve(this, e, 255, 153);
 
     }
 
     private void TrafficPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = TrafficPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, TrafficPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
-      Region region = Drawcurve(this, e, 255, 153);
-      TrafficPanel.Region = region;
+      TrafficPanel.Region = Drawcurve(this, e, 255, 153);
 
     }
 
@@ -431,24 +390,19 @@ namespace WindowsHealthMonitor
 
     private void sysDetailsBackPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = sysDetailsBackPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, sysDetailsBackPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
 
     }
 
     private void TrafficDetMainPanel_Paint(object sender, PaintEventArgs e)
     {
-      Color color = Color.FromArgb(207, 233, 244);
-      Rectangle displayRectangle = TrafficDetMainPanel.DisplayRectangle;
-      ControlPaint.DrawBorder(e.Graphics, displayRectangle, color, ButtonBorderStyle.Solid);
+      ControlPaint.DrawBorder(e.Graphics, TrafficDetMainPanel.DisplayRectangle, Color.FromArgb(207, 233, 244), ButtonBorderStyle.Solid);
       LinearGradientBrush gradientBrush = new LinearGradientBrush(new System.Drawing.Point(100, 0), new System.Drawing.Point(100, 32), System.Drawing.Color.FromArgb(207, 233, 244), System.Drawing.Color.FromArgb(207, 233, 244));
       // This is a solid fill of the top 60 px. The brush's 32 px gradient span has no visible
       // effect because both colours are the same.
       e.Graphics.FillRectangle(gradientBrush, 0, 0, 233, 60);
 
-      Region region = Drawcurve(this, e, 233, 110);
-      TrafficDetMainPanel.Region = region;
+      TrafficDetMainPanel.Region = Drawcurve(this, e, 233, 110);
     }
 
     /// <summary>
